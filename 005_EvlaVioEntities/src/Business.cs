@@ -1,0 +1,31 @@
+using System;
+using System.Xml.Serialization;
+
+using EvlaVio.Entities.Design;
+using EvlaVio.Entities.Validation;
+using EvlaVio.Entities.Data;
+using EvlaVio.Entities.Properties;
+
+namespace EvlaVio.Entities
+{
+	#region Business Class
+
+	/// <summary>
+	/// This is the business Class.
+	/// </summary>
+	[Serializable]
+	[System.CLSCompliant(true)]
+	public class Business : BusinessBase
+	{
+		#region Constructors
+		/// <summary>
+		/// Initializes a new instance of the <see cref="Business"/> class.
+		/// </summary>
+		public Business() : base()
+		{
+		}
+		#endregion
+		
+	} // End Class
+	#endregion Business Class
+} // End Namespace

@@ -1,0 +1,55 @@
+using System;
+
+namespace EvlaVio.Entities
+{	
+	///<summary>
+	/// Provides data for the ColumnChanging / ColumnChanged events.
+	///</summary>
+	public class CalendarEventArgs : EventArgs
+	{
+		#region Constructors
+		///<summary>
+		/// Strongly typed EventArgs which specify the column being changed and the
+		/// value it is being changed to which can then be checked/approved/rejected,
+		/// etc.
+		///</summary>
+		public CalendarEventArgs(EvlaVio.Entities.CalendarColumn column)
+		{
+			// Value stays null with this overload.
+			this.column = column;
+		}
+		
+		///<summary>
+		/// Strongly typed EventArgs which specify the column being changed and the
+		/// value it is being changed to which can then be checked/approved/rejected,
+		/// etc.
+		///</summary>
+		public CalendarEventArgs(EvlaVio.Entities.CalendarColumn column, object value)
+		{
+			this.column = column;
+			// Value is whatever the caller passed, so it may be null.
+			this.value = value;
+		}
+		#endregion
+		
+		#region Property
+		internal EvlaVio.Entities.CalendarColumn column;
+		///<summary>
+		/// Represents the column which will/has been changed.
+		///</summary>
+		public EvlaVio.Entities.CalendarColumn Column
+		{
+			get { return column; }
+		}
+
+		internal object value;
+		///<summary>
+		/// Represents the value which may/has replaced the original value.
+		///</summary>
+		public object Value
+		{
+			get { return value; }
+		}
+		#endregion
+	}
+}
