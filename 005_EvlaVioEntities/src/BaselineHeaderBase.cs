@@ -6,10 +6,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Collections;
 
-using EvlaVio.Entities.Design;
 using EvlaVio.Entities.Validation;
-using EvlaVio.Entities.Data;
-using EvlaVio.Entities.Properties;
 
 namespace EvlaVio.Entities
 {

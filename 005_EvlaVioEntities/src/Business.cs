@@ -1,10 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-using EvlaVio.Entities.Design;
 using EvlaVio.Entities.Validation;
-using EvlaVio.Entities.Data;
-using EvlaVio.Entities.Properties;
 
 namespace EvlaVio.Entities
 {

@@ -1,7 +1,6 @@
 #region Using Directives
 
 using EvlaVio.Entities;
-using EvlaVio.Entities.Tracking;
 using System;
 using System.ComponentModel;
 using System.Data;

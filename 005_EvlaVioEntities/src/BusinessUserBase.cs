@@ -1275,6 +1275,7 @@ namespace EvlaVio.Entities
 	}
 	#endregion
 
+#if false // a repeat of BusinessUserColumn: the build uses BusinessUserColumn.cs
 	#region BusinessUserColumn Enum
 
 	/// <summary>
@@ -1300,6 +1301,7 @@ namespace EvlaVio.Entities
 		IsEnabled = 3
 	}
 	#endregion BusinessUserColumn Enum
+#endif
 
 	#region BusinessUserKey class
 	/// <summary>

@@ -5,7 +5,6 @@ using System.Data;
 using System.Text;
 using System.Collections;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using EvlaVio.Entities;
 using EvlaVio.Entities.Validation;
 

@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 
 using EvlaVio.Entities;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
 namespace EvlaVio.Entities
 {	

@@ -24,7 +24,7 @@ namespace EvlaVio.Entities
 	/// </summary>
 	[CLSCompliant(true)]
 	[DataObject, Serializable]
-	public abstract class ExpenseRecurrenceWeeklyBase : EntityBase, IEntityId<ExpenseRecurrenceWeeklyKey>, IEntity, ICloneableEx, IExpenseRecurrenceWeekly
+	public abstract class ExpenseRecurrenceWeeklyBase : EntityBase, IEntityId<ExpenseRecurrenceWeeklyKey>, IEntity, ICloneableEx, IExpenseRecurrenceWeekly, System.ComponentModel.IEditableObject
 	{
 		#region Variable Declarations
 
@@ -942,7 +942,7 @@ namespace EvlaVio.Entities
 				// A key assigned here is re-pointed at this entity. Assigning null clears the
 				// cache, and the next read recreates it.
 				if (value != null)
-					value.Entity = (IEntity)this;
+					value.Entity = this;
 				_entityId = value;
 			}
 		} 

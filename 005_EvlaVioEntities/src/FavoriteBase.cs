@@ -982,9 +982,9 @@ namespace EvlaVio.Entities
 		{
             // Unless the manager tracks changed entities, editing a tracked entity that is not
             // Added takes it out of tracking.
-            if(this.IsEntityTracked && this.EntityState != EntityState.Added && !this.EntityManager.TrackChangedEntities)
+            if(this.IsEntityTracked && this.EntityState != EntityState.Added && !EntityManager.TrackChangedEntities)
             {
-                this.EntityManager.StopTracking(entityTrackingKey);
+                EntityManager.StopTracking(entityTrackingKey);
             }
 		
 			if(!SuppressEntityEvents)
@@ -1053,7 +1053,7 @@ namespace EvlaVio.Entities
 			}
 			#endregion
 	        #region ICloneableEx.Clone
-			public object Clone(IDictionary existingCopies)
+			public object Clone(IDictionary existingCopies = null)
 			{
 	            // A fresh map is used when none is passed, so a standalone clone still handles
 	            // cycles within its own graph.

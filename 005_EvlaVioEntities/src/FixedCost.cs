@@ -2,7 +2,6 @@
 using System;
 using System.Security;
 
-using EntLib = Microsoft.Practices.EnterpriseLibrary;
 #endregion
 
 namespace EvlaVio.Entities

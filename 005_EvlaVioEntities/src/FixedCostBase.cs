@@ -5,12 +5,6 @@ using System.Xml.Serialization;
 using System.Text;
 using System.Data;
 using System.ComponentModel;
-using Microsoft.Practices.ObjectBuilder;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.BackingStoreImplementations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Instrumentation;
 
 using EvlaVio.Entities.Validation;
 

@@ -7,8 +7,6 @@ using System.Runtime.Serialization.Formatters;
 using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using EvlaVio.Entities;
 using EvlaVio.Entities.Validation;
 using VList = EvlaVio.Entities.Validation.ValidationRuleArgs;

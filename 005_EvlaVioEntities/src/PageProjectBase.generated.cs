@@ -10,8 +10,6 @@ using EvlaVio.Entities;
 using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
 
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 #endregion
 namespace EvlaVio.Entities
 {

@@ -10,7 +10,6 @@ using System.Globalization;
 using System.Text;
 using System.Xml.Serialization;
 using EvlaVio.Entities;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
 
 #endregion
 

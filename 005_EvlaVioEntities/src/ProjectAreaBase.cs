@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.ComponentModel;
 using System.Text;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using System.Xml.Serialization;
 using EvlaVio.Entities;
 using EvlaVio.Entities.Validation;
@@ -981,6 +979,7 @@ namespace EvlaVio.Entities
 	
 	#endregion
 
+#if false // a repeat of ProjectAreaColumn: the build uses ProjectAreaColumn.cs
 	#region ProjectAreaColumn Enum
 
 	/// <summary>
@@ -1002,5 +1001,6 @@ namespace EvlaVio.Entities
 		Description
 	}//End enum
 	#endregion
+#endif
 	
 } // end namespace

@@ -14,7 +14,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using EvlaVio.Entities.Validation;
 using EvlaVio.Entities;
-using EvlaVio.Entities.Properties;
 
 namespace EvlaVio.Entities
 {

@@ -1199,6 +1199,7 @@ namespace EvlaVio.Entities
 	#endregion
 	
 
+#if false // a repeat of ProjectTeamEventHandler: the build uses the one in EvlaVio.Entities.cs
 	#region ProjectTeamEventHandler Class
 
 	/// <summary>
@@ -1207,5 +1208,6 @@ namespace EvlaVio.Entities
 	public delegate void ProjectTeamEventHandler(object sender, ProjectTeamEventArgs e);
 	
 	#endregion
+#endif
 
 }

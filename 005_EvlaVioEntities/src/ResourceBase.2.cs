@@ -71,7 +71,7 @@ namespace EvlaVio.Entities
 		/// </remarks>
 		[Serializable()]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected internal class av : System.ICloneable, ICloneableEx
+		protected internal partial class av : System.ICloneable, ICloneableEx
 		{
 			/// <summary>
 			/// Initializes a new instance of the <see cref="T:av"/> class.

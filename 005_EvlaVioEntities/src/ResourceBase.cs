@@ -11,6 +11,7 @@ using NetTiers = EvlaVio.Entities;
 
 namespace EvlaVio.Entities
 {
+#if false // repeats of ResourceBase, ResourceComparer, ResourceEventArgs and ResourceKey: the build uses ResourceBase.2.cs, ResourceComparer.cs, ResourceEventArgs.cs and ResourceKey.cs
 	#region ResourceBase Class
 	/// <summary>
 	/// Base class of the <see cref="Resource"/> class.
@@ -1043,6 +1044,7 @@ namespace EvlaVio.Entities
 			#endregion
 		}
 		#endregion ResourceKey Class
+#endif
 	
 	#region Resource Class
 	/// <summary>

@@ -5,7 +5,6 @@ using System.Text;
 using System.Threading;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
 using EvlaVio.Entities;
 
 namespace EvlaVio.Entities
@@ -995,6 +994,7 @@ namespace EvlaVio.Entities
 		#endregion
     }
 
+#if false // a repeat of TaskBaselineColumn: the build uses the one in EvlaVio.Entities.cs
 	#region TaskBaselineColumn Enum
 
 	/// <summary>
@@ -1026,4 +1026,5 @@ namespace EvlaVio.Entities
 		Cost
 	};
 	#endregion
+#endif
 }

@@ -1585,6 +1585,7 @@ public class WidgetComparer : System.Collections.Generic.IComparer<Widget>
 } // End class
 #endregion	
 
+#if false // a repeat of WidgetEventArgs: the build uses the one in WidgetBase.cs
 #region WidgetEventArgs : EventArgs
 /// <summary>
 /// Widget Event Arguments class
@@ -1642,4 +1643,5 @@ public class WidgetEventArgs : System.EventArgs
 	}
 }
 #endregion	
+#endif
 } // End Namespace
