@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using FlexBasicServices;
+using ValviTo.FlexServices;
 
 using Aspose.Tasks;
 using Aspose.Tasks.Saving;

@@ -478,7 +478,7 @@ namespace ValviTo.AsposeService
             mProjectID = param.projectId;
             // Overwriting starts from empty lists, so every resource and team member in the file
             // is inserted anew. Otherwise existing ones are matched first.
-            if (param.importType != ImportType.OverwritePlan)
+            if (param.importType != ImportType.Full)
             {
                 mResList = service.GetResourceByBusinessId(mBusinessID);
                 mProjectTeamList = service.GetProjectTeamsByProjectId(mProjectID);
@@ -650,7 +650,7 @@ namespace ValviTo.AsposeService
                     }
                 }
                 // Resources and assignments are imported only when the plan is overwritten.
-                if (mImportType == ImportType.OverwritePlan)
+                if (mImportType == ImportType.Full)
                 {
                     ResourceExtraction(project, dictionary);
                 }
