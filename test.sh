@@ -4,6 +4,8 @@
 set -uo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+# The program keeps its settings under the user's data folder; the tests get a folder of their own.
+export XDG_DATA_HOME="$(mktemp -d)"
 
 dotnet build EvlaVio.sln -c Debug || exit 1
 

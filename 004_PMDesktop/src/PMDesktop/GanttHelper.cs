@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Xml;
 using ValviTo.FlexServices;
 using EvlaVio.Entities;
+using PMDesktopCommands;
 
 // ReSharper disable once CheckNamespace
 namespace PMDesktop
@@ -754,7 +755,7 @@ namespace PMDesktop
 
         public int GetCurrentTasksCount()
         {
-            var flexService = desktopService;
+            IFlexBasicService flexService = desktopService;
             if (flexService.ActiveProject != null && flexService.ActiveProject.TaskCollection != null)
             {
                 return flexService.ActiveProject.TaskCollection.Count;

@@ -3,10 +3,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.ComponentModel;
 using System.Windows.Forms;
-using RenderEngine;
-using PMDesktopCore;
-using TranslucentRenderer;
-using PMTransition;
 using PMDesktop;
 
 

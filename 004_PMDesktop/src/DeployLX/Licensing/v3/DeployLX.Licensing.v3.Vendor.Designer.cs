@@ -1,6 +1,7 @@
 namespace DeployLX.Licensing.v3 {
     internal sealed partial class EmbeddedImages {
         
+#if false // repeats of the fields declared in DeployLX.Licensing.v3.cs
         internal static System.Drawing.Image CachedImage01;
         
         internal static System.Drawing.Image CachedImage02;
@@ -32,6 +33,7 @@ namespace DeployLX.Licensing.v3 {
         internal static System.Drawing.Image CachedImage15;
         
         internal static System.Drawing.Image CachedImage16;
+#endif
         
         private EmbeddedImages() {
         }
