@@ -29,8 +29,8 @@ namespace PMDesktop
         /// </summary>
         static readonly string[] viewNames = { "showingColumns", "showingTaskDetail", "showingPlanned", "showingGantt", "showingActual", "showingBaseline" };
         static readonly string[] viewCaptions = { "Columns", "Details", "Planned", "Gantt", "Actual", "Baseline" };
-        static readonly Bitmap[] viewPicturesN = { Properties.Resources.ColumnN16, Properties.Resources.InfoN16, Properties.Resources.plannedN16, Properties.Resources.GanttN16, Properties.Resources.actualN16, Properties.Resources.baselineN16 };
-        static readonly Bitmap[] viewPicturesP = { Properties.Resources.ColumnP16, Properties.Resources.InfoP16, Properties.Resources.plannedP16, Properties.Resources.GanttP16, Properties.Resources.actualP16, Properties.Resources.baselineP16 };
+        internal static readonly Bitmap[] viewPicturesN = { Properties.Resources.ColumnN16, Properties.Resources.InfoN16, Properties.Resources.plannedN16, Properties.Resources.GanttN16, Properties.Resources.actualN16, Properties.Resources.baselineN16 };
+        internal static readonly Bitmap[] viewPicturesP = { Properties.Resources.ColumnP16, Properties.Resources.InfoP16, Properties.Resources.plannedP16, Properties.Resources.GanttP16, Properties.Resources.actualP16, Properties.Resources.baselineP16 };
 
         public MainGanttForm()
         {
@@ -46,8 +46,8 @@ namespace PMDesktop
             AddButton("New", "Create a new plan", Properties.Resources.new16, Properties.Resources.newdocument32, delegate { NewPlan(); });
             AddButton("Open", "Open a plan", Properties.Resources.open16, Properties.Resources.open32, delegate { OpenPlanDialog(); });
             saveButton = AddButton("Save", "Save the plan", Properties.Resources.save16, Properties.Resources.save32, delegate { SavePlan(false); });
-            AddButton("Import", "Import a Microsoft Project file", Properties.Resources.Import16, null, delegate { ImportPlan(); });
-            AddButton("Export", "Export to Microsoft Project XML", Properties.Resources.Export16, null, delegate { ExportPlan(); });
+            AddButton("Import", "Import a Microsoft Project file", Properties.Resources.Import16, null, delegate { ImportPlanDialog(); });
+            AddButton("Export", "Export to Microsoft Project XML", Properties.Resources.Export16, null, delegate { ExportPlanDialog(); });
             notesButton = AddButton("Notes", "Notes of the selected task", Properties.Resources.note16, null, delegate { CallGantt(GanttInvoke("ShowNotes")); });
             lockButton = AddButton("Lock", "Lock or unlock the selected task", Properties.Resources.lock16, null, delegate { CallGantt(GanttInvoke("ToggleLock")); });
             viewButtons = new Control[viewNames.Length];
@@ -65,8 +65,8 @@ namespace PMDesktop
             file.DropDownItems.Add(recentFilesMenu);
             file.DropDownItems.Add("&Save", null, delegate { SavePlan(false); });
             file.DropDownItems.Add("Save &As...", null, delegate { SavePlan(true); });
-            file.DropDownItems.Add("&Import MS Project...", null, delegate { ImportPlan(); });
-            file.DropDownItems.Add("&Export to MS Project...", null, delegate { ExportPlan(); });
+            file.DropDownItems.Add("&Import MS Project...", null, delegate { ImportPlanDialog(); });
+            file.DropDownItems.Add("&Export to MS Project...", null, delegate { ExportPlanDialog(); });
             file.DropDownItems.Add("Project &Info...", null, delegate { ShowProjectInfo(); });
             file.DropDownItems.Add("E&xit", null, delegate { Close(); });
             var help = new ToolStripMenuItem("&Help");
@@ -230,9 +230,9 @@ namespace PMDesktop
                     return;
                 }
             }
+            // Project id 0 asks for a new plan: GanttHelper.GetProject writes it when the Gantt requests it.
             ganttHelper.SettingForm = workingDays;
-            ganttHelper.NewProject();
-            LoadGantt(ganttHelper.ProjectId);
+            LoadGantt(0);
         }
 
         void OpenPlanDialog()
@@ -288,20 +288,21 @@ namespace PMDesktop
             }
         }
 
-        void ImportPlan()
+        void ImportPlanDialog()
         {
-            string path;
             using (var dlg = new OpenFileDialog())
             {
                 dlg.Filter = "Microsoft Project (*.xml;*.mpp)|*.xml;*.mpp|All files (*.*)|*.*";
                 dlg.Title = "Select the Microsoft Project file to import...";
-                if (dlg.ShowDialog(this) != DialogResult.OK)
+                if (dlg.ShowDialog(this) == DialogResult.OK)
                 {
-                    return;
+                    ImportPlan(dlg.FileName);
                 }
-                path = dlg.FileName;
             }
+        }
 
+        internal void ImportPlan(string path)
+        {
             try
             {
                 using (new WaitingCursor(this))
@@ -318,14 +319,17 @@ namespace PMDesktop
             }
         }
 
-        void ExportPlan()
+        void ExportPlanDialog()
         {
             string path = ganttHelper.ExportProjectDialog(ganttHelper.FilenameNoPath);
-            if (path.Length == 0)
+            if (path.Length > 0)
             {
-                return;
+                ExportPlan(path);
             }
+        }
 
+        internal void ExportPlan(string path)
+        {
             try
             {
                 using (new WaitingCursor(this))
