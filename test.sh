@@ -5,7 +5,9 @@ set -uo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 # The program keeps its settings under the user's data folder; the tests get a folder of their own.
+# Plans under the temp folder count as new, unsaved plans, so that folder is kept apart too.
 export XDG_DATA_HOME="$(mktemp -d)"
+export TMPDIR="$(mktemp -d)"
 
 dotnet build EvlaVio.sln -c Debug || exit 1
 

@@ -394,10 +394,9 @@ namespace ValviTo.FlexServices
                 Task firstTask = (Task)sourceTasks[idx];
 
                 string outline = firstTask.OutlineNumber;
-                while (firstTask.OutlineNumber.IndexOf(outline) == 0 && idx < result.project.TaskCollection.Count - 1)
+                while (idx < sourceTasks.Count && sourceTasks[idx].OutlineNumber.IndexOf(outline) == 0)
                 {
-                    result.tasks.Add(firstTask);
-                    firstTask = (Task)sourceTasks[++idx];
+                    result.tasks.Add(sourceTasks[idx++]);
                 }
             }
         }
@@ -1178,7 +1177,7 @@ namespace ValviTo.FlexServices
                 return null;
             if (firstRow.OutlineNumber.Length < 3)
                 return null;
-            string fatherOutlineNum = firstRow.OutlineNumber.Substring(0, firstRow.OutlineNumber.Length - 2);
+            string fatherOutlineNum = firstRow.OutlineNumber.Substring(0, firstRow.OutlineNumber.LastIndexOf('.'));
             foreach (Task task in tasks)
             {
                 if (task.FlexOriginalOutlineNumber == fatherOutlineNum && task.FlexIsDeleted)
@@ -1955,6 +1954,7 @@ namespace ValviTo.FlexServices
                             item.OriginalTaskId = item.TaskId;
                             _flexService.UpdateAssignment(item);
                         }
+                        item.FlexIsNew = false;
                     }
                     else
                     {

@@ -17,8 +17,9 @@ namespace ValviTo.FlexServices
             this.initNumber = initNumber;
         }
         /// <summary>
-        /// Level is zero-based. Sequence AddItem(0), AddItem(1), AddItem(1), AddItem(0) gives 1,
-        /// 1.1, 1.2, 2. A negative level leaves the list empty and the increment then throws.
+        /// Level is the task's OutlineLevel, 1 for a top task. Sequence AddItem(1), AddItem(2),
+        /// AddItem(2), AddItem(1) gives 1, 1.1, 1.2, 2. A level below 1 leaves the list empty and
+        /// the increment then throws.
         /// </summary>
         public void AddItem(int level)
         {

@@ -120,8 +120,7 @@ namespace ValviTo.FlexServices
         {
             // Clearing the cached project means nothing from the previous load is kept. The client
             // project argument is not passed on, so this call always gets a null client project.
-            _ProjectInDisk = null;
-            return GetProject(hash, projectId, pageNumber, null);
+            return _FlexBasicService.GetNonCacheProject(hash, projectId, pageNumber, clientProject);
         }
 
         public CopyTaskResult CopyProjectTask(string hash, int projectId, int pageNumber, Project clientProject, Task taskToCopy)

@@ -51,8 +51,7 @@ namespace EvlaVio.Entities
 		[XmlElement(ElementName="FlexLastPageCollection", Type=typeof(TList<EvlaVio.Entities.Task>))]
 		public TList<EvlaVio.Entities.Task> XMLFlexLastPageCollection
 		{
-			// The getter returns a new copy, so changes made to it do not reach the stored list.
-			get {return new TList<Task>(_FlexLastPageCollection);}
+			get {return _FlexLastPageCollection;}
 			set {_FlexLastPageCollection = value;}
 		}
 

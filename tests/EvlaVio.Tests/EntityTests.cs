@@ -17,7 +17,7 @@ namespace EvlaVio.Tests
             var second = new Task { TaskId = 2, ProjectId = 1, Id = 1, Name = "Build", OutlineNumber = "2", OutlineLevel = 1, Start = new DateTime(2026, 1, 12), Finish = new DateTime(2026, 1, 16) };
             second.LinkCollectionGetBySuccId.Add(new Link { PredId = 1, SuccId = 2, LinkType = 1 });
             first.AssignmentCollection.Add(new Assignment { TaskId = 1, ProjectId = 1, ResourceId = 7 });
-            first.TaskBaselineCollection.Add(new TaskBaseline { TaskId = 1, ProjectId = 1, Number = 0, Start = new DateTime(2026, 1, 5), Duration = 2400 });
+            first.TaskBaselineCollection.Add(new TaskBaseline { TaskId = 1, ProjectId = 1, Number = 0, Start = new DateTime(2026, 1, 5), Finish = new DateTime(2026, 1, 9), Duration = 2400 });
             first.ExtendedColumnValueCollection.Add(new ExtendedColumnValue { TaskId = 1, ExtendedColumnId = 3, Value = "red" });
             project.TaskCollection.Add(first);
             project.TaskCollection.Add(second);
