@@ -582,7 +582,7 @@ namespace ValviTo.AsposeService
                 RecursivelyConvertAsposeTask(project.RootTask, ref level, ref parentWBS, ref levelOneWBSMaxInt, ref projectStart, ref projectEnd, ref actualStart, ref actualFinish, dictionary);
                 if (!overrideExisting)
                 {
-                    TList<EvlaVio.Entities.Task> daTask = service.GetTaskByProjectId_OutLvl1Plus(mProjectID);
+                    TList<EvlaVio.Entities.Task> daTask = service.GetTasksByProjectId_OutLvl1Plus(mProjectID);
                     if (daTask != null && daTask.Count > 0)
                     {
                         EvlaVio.Entities.Task lastPlan = daTask[daTask.Count - 1];

@@ -722,16 +722,16 @@ namespace ValviTo.FlexServices
 
         Link IFlexBasicService.GetLinkByPredIdSuccId(int _predId, int _succId)
         {
-            if (_ProjectInDisk.TaskCollection.Exists(delegate(Task _t) { return _t.TaskId == _predId; }))
+            if (_ProjectInDisk.TaskCollection.Exists(delegate(Task _t) { return _t.TaskId == _succId; }))
             {
-                Task _t = _ProjectInDisk.TaskCollection.Find(delegate(Task aTask) { return aTask.TaskId == _predId; });
-                // Looks on the predecessor task's successor list for a link to the given
-                // successor.
+                Task _t = _ProjectInDisk.TaskCollection.Find(delegate(Task aTask) { return aTask.TaskId == _succId; });
+                // Looks on the successor task's link list, where InsertLink stores links, for a
+                // link from the given predecessor.
                 if (_t.LinkCollectionGetBySuccId != null)
                 {
-                    if (_t.LinkCollectionGetBySuccId.Exists(delegate(Link _link) { return _link.SuccId == _succId; }))
+                    if (_t.LinkCollectionGetBySuccId.Exists(delegate(Link _link) { return _link.PredId == _predId; }))
                     {
-                        return _t.LinkCollectionGetBySuccId.Find(delegate(Link _link) { return _link.SuccId == _succId; });
+                        return _t.LinkCollectionGetBySuccId.Find(delegate(Link _link) { return _link.PredId == _predId; });
                     }
                 }
             }
@@ -981,7 +981,22 @@ namespace ValviTo.FlexServices
 
         bool IFlexBasicService.UpdateLink(Link entity)
         {
-            return true;
+            Task _t = _ProjectInDisk.TaskCollection.Find(delegate(Task aTask) { return aTask.TaskId == entity.SuccId; });
+            if (_t != null && _t.LinkCollectionGetBySuccId != null)
+            {
+                // The stored link is found on its successor by the pair of PredId and SuccId, as in
+                // InsertLink. Only LinkType and LinkLag are copied.
+                Link _l = _t.LinkCollectionGetBySuccId.Find(delegate(Link aLink) { return aLink.PredId == entity.PredId && aLink.SuccId == entity.SuccId; });
+                if (_l != null)
+                {
+                    _l.LinkType = entity.LinkType;
+                    _l.LinkLag = entity.LinkLag;
+                    // Cleared as in InsertLink, so the client's list is not written to the file.
+                    _t.FlexLinkCollectionGetBySuccId = null;
+                    return true;
+                }
+            }
+            return false;
         }
         
         bool IFlexBasicService.UpdateTaskAlertUser(TaskAlertUser entity)

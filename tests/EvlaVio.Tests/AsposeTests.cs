@@ -21,9 +21,9 @@ namespace EvlaVio.Tests
         /// The open plan, written as GanttHelper.NewProject writes it, and the desktop service that
         /// holds it, loaded as the Gantt loads it before an import.
         /// </summary>
-        private static DesktopFlexService OpenPlan()
+        private static DesktopFlexService OpenPlan(Project plan = null)
         {
-            var plan = new Project { ProjectId = 1, Name = "Plan", StartDate = new DateTime(2026, 1, 5), FinishDate = new DateTime(2026, 2, 5) };
+            plan = plan ?? new Project { ProjectId = 1, Name = "Plan", StartDate = new DateTime(2026, 1, 5), FinishDate = new DateTime(2026, 2, 5) };
             string file = Path.GetTempFileName();
             File.WriteAllText(file, EntityHelper.XmlSerialize(plan));
             var service = new DesktopFlexService { Filename = file };
@@ -92,12 +92,12 @@ namespace EvlaVio.Tests
         /// Do_ASPOSE_Import from just after its licence check: the same fields set, the file read
         /// by ProjectReader and given to InsertAsposeProjectTasks. Returns the plan file it saved.
         /// </summary>
-        private static Project ImportBehindLicenceCheck(ImportType importType)
+        private static Project ImportBehindLicenceCheck(ImportType importType, Project existing = null)
         {
-            DesktopFlexService desktopService = OpenPlan();
+            DesktopFlexService desktopService = OpenPlan(existing);
             IFlexBasicService service = desktopService;
             var importer = new DesktopAsposeProject(desktopService);
-            var param = new ImportParameters { projectId = 1, importType = importType, deleteExisting = true, projectRate = 50 };
+            var param = new ImportParameters { projectId = 1, importType = importType, deleteExisting = existing == null, projectRate = 50 };
 
             Set(importer, "mBusinessID", param.businessID);
             Set(importer, "mProjectID", param.projectId);
@@ -161,6 +161,20 @@ namespace EvlaVio.Tests
             Assert.Empty(plan.ResourceIdResourceCollection_From_ProjectTeam);
             Assert.Empty(plan.ProjectTeamCollection);
             Assert.Empty(plan.TaskCollection[1].AssignmentCollection);
+        }
+
+        [Fact]
+        public void AnImportAddedToAPlanIsNumberedAfterItsTasks()
+        {
+            Project existing = EntityTests.SamplePlan();
+            existing.TaskCollection[0].Id = 1;
+            existing.TaskCollection[1].Id = 2;
+            Project plan = ImportBehindLicenceCheck(ImportType.TaskOnly, existing);
+
+            Task phase = plan.TaskCollection.Find(t => t.Name == "Phase");
+            Assert.Equal("3", phase.Wbs);
+            Assert.Equal(3, phase.Id);
+            Assert.Equal(5, plan.TaskCollection.Count);
         }
 
         [Fact]

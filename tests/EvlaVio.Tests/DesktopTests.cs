@@ -89,7 +89,13 @@ namespace EvlaVio.Tests
             Application.DoEvents();
             Assert.True(form.Visible);
             Assert.Contains(form.ganttControl, form.Controls.Cast<Control>());
+            form.Bounds = new System.Drawing.Rectangle(30, 40, 900, 650);
             form.Close();
+
+            Assert.Equal(900, Settings.MainFormWidth);
+            MainGanttForm again = Program.CreateMainForm();
+            Assert.Equal(new System.Drawing.Rectangle(30, 40, 900, 650), again.Bounds);
+            again.Dispose();
         }
 
         [Fact]
@@ -136,6 +142,11 @@ namespace EvlaVio.Tests
             Assert.Equal(path, form.ganttHelper.RecentFiles[0]);
             string calendar = Request(form, "GetCalendar", Arg("StartYear", 2026), Arg("StartMonth", 1), Arg("StartDay", 5), Arg("EndYear", 2026), Arg("EndMonth", 1), Arg("EndDay", 11));
             Assert.Contains("<Days>1,1,1,1,1,1,0</Days>", calendar);
+            Request(form, "SetClipboard", Arg("Contents", "<Task><Name>Copied</Name></Task>"));
+            Assert.Contains("<Name>Copied</Name>", Request(form, "GetClipboard"));
+            var info = new WorkingDaysForm(form.ganttHelper, form.ganttControl);
+            Assert.Equal(new DateTime(2026, 1, 5), info.StartDate);
+            Assert.True(info.IsSaturdayWorkingDay && !info.StartPicker.Enabled && !info.OkButton.Visible);
 
             // The Gantt sends back the page it shows, with a task renamed.
             Project shown = EntityHelper.XmlDeserialize<Project>(page.ToString());
@@ -216,16 +227,20 @@ namespace EvlaVio.Tests
         }
 
         [Fact]
-        public void ImportAndExportFromTheMainWindowStopAtTheLicenceCheck()
+        public void OpenImportAndExportReportTheirErrors()
         {
             MainGanttForm form = MainWindow(new StringBuilder());
+            string notAPlan = Path.Combine(Settings.ConfigPath, Guid.NewGuid() + ".pp");
+            File.WriteAllText(notAPlan, "<Plan/>");
+            form.OpenPlan(notAPlan);
+            Assert.DoesNotContain(notAPlan, form.ganttHelper.RecentFiles);
             form.OpenPlan(WritePlan());
             string export = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
 
             form.ImportPlan(export);
             form.ExportPlan(export);
 
-            Assert.Equal(new[] { "Unable to Import Your File", "EvlaVio Error" }, errorTitles);
+            Assert.Equal(new[] { "Unable to Open Your File", "Unable to Import Your File", "EvlaVio Error" }, errorTitles);
             Assert.False(File.Exists(export));
             form.Dispose();
         }
@@ -269,21 +284,17 @@ namespace EvlaVio.Tests
         }
 
         [Fact]
-        public void ARequestSetsThePageTheClientPlanTheDatesAndTheClipboard()
+        public void ARequestSetsThePageTheClientPlanAndTheDates()
         {
             var helper = new GanttHelper();
             var context = new PMDesktopContext();
 
-            helper.AnalysisResponse("<Request>" + Arg("PageNumber", 2) + Arg("ClientProject", "<Project><Name>P</Name></Project>") + Arg("StartYear", 2026) + Arg("StartMonth", "x") + Arg("Contents", "<Task><Name>T</Name></Task>") + "</Request>", context);
+            helper.AnalysisResponse("<Request>" + Arg("PageNumber", 2) + Arg("ClientProject", "<Project><Name>P</Name></Project>") + Arg("StartYear", 2026) + Arg("StartMonth", "x") + "</Request>", context);
 
             Assert.Equal(2, helper.PageNumber);
             Assert.Equal("<Project><Name>P</Name></Project>", helper.ClientProjectXML);
             Assert.Equal(2026, helper.GanttRequestStartDate.Year);
             Assert.Equal(0, helper.GanttRequestStartDate.Month);
-            var contents = helper.DesktopService.Deserialize<ClipboardContents>(context.GanttClipboardContentsXML);
-            var stream = new MemoryStream();
-            helper.CopyClipBoardToSteam(stream, contents);
-            Assert.Contains("<Name>T</Name>", Encoding.ASCII.GetString(stream.ToArray()));
         }
 
         [Fact]

@@ -313,6 +313,27 @@ namespace EvlaVio.Tests
         }
 
         [Fact]
+        public void ChangingALinksLagAndTypeIsSaved()
+        {
+            Project plan = Plan(3);
+            plan.TaskCollection[2].LinkCollectionGetBySuccId.Add(new Link { PredId = 2, SuccId = 3, LinkType = 1, LinkLag = 0 });
+            DesktopFlexService service = Open(plan);
+            Project page = Page(service, 0);
+            Task successor = page.TaskCollection[2];
+            Link link = successor.LinkCollectionGetBySuccId.Single();
+            link.LinkLag = 2880;
+            link.LinkType = 3;
+            link.FlexIsDirty = true;
+            successor.FlexLinkCollectionGetBySuccId.Add(link);
+            successor.FlexIsDirty = true;
+
+            service.SaveProjectXML("", ClientPage(page));
+
+            Link stored = Stored(service).TaskCollection[2].LinkCollectionGetBySuccId.Single();
+            Assert.Equal(new[] { 2, 2880, 3 }, new[] { stored.PredId, stored.LinkLag, stored.LinkType });
+        }
+
+        [Fact]
         public void DeletingASummaryAlsoDeletesItsChildrenOnTheNextPage()
         {
             DesktopFlexService service = Open(Plan(205));

@@ -491,7 +491,10 @@ namespace PMDesktop
                     // through to "Custom".
                     if (this.StartPicker.Value.AddMonths(months).Equals(this.FinishPicker.Value))
                     {
+                        // Selecting the matching item must not rebuild the dates it was matched from.
+                        this.IsUpdatingDates = true;
                         this.DurationCombo.SelectedIndex = i;
+                        this.IsUpdatingDates = false;
                         return;
                     }
                 }
@@ -520,8 +523,8 @@ namespace PMDesktop
         private void UpdateFinishDate()
         {
             // Empty text, for example after backspacing the field clear, leaves both dates
-            // unchanged.
-            if (string.IsNullOrEmpty(this.DurationCombo.Text))
+            // unchanged, and so does a change made while the dates are being set.
+            if (string.IsNullOrEmpty(this.DurationCombo.Text) || this.IsUpdatingDates)
             {
                 return;
             }
