@@ -32,6 +32,17 @@ namespace EvlaVio.Tests
             return Encoding.ASCII.GetString(response.ToArray());
         }
 
+        /// <summary>
+        /// A dialog that a test's timer fails to answer is closed after ten seconds, so the test fails instead of waiting.
+        /// </summary>
+        static bool TimedOut(ref int ticks, Form except)
+        {
+            if (++ticks < 200)
+                return false;
+            Application.OpenForms.Cast<Form>().Where(f => f != except).ToList().ForEach(f => f.Close());
+            return true;
+        }
+
         static string Invoke(string value)
         {
             return "<invoke name=\"x\" returntype=\"xml\"><arguments><string>" + value + "</string></arguments></invoke>";
@@ -105,8 +116,11 @@ namespace EvlaVio.Tests
             MainGanttForm form = MainWindow(page);
             Settings.DisplayLaunchPad = true;
             var timer = new Timer { Interval = 50 };
+            int ticks = 0;
             timer.Tick += delegate
             {
+                if (TimedOut(ref ticks, form))
+                    return;
                 LaunchPadForm pad = Application.OpenForms.OfType<LaunchPadForm>().FirstOrDefault();
                 if (pad != null)
                 {
@@ -117,7 +131,7 @@ namespace EvlaVio.Tests
             };
             timer.Start();
             form.Show();
-            for (int i = 0; i < 200 && page.Length == 0; i++)
+            for (int i = 0; i < 1000 && page.Length == 0; i++)
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
@@ -171,8 +185,11 @@ namespace EvlaVio.Tests
             var messages = new System.Collections.Generic.List<string>();
             WorkingDaysForm dialog = null;
             var timer = new Timer { Interval = 50, Enabled = true };
+            int ticks = 0;
             timer.Tick += delegate
             {
+                if (TimedOut(ref ticks, form))
+                    return;
                 Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                 dialog = Application.OpenForms.OfType<WorkingDaysForm>().FirstOrDefault() ?? dialog;
                 if (box != null)
@@ -250,8 +267,11 @@ namespace EvlaVio.Tests
         {
             int height = 0;
             var timer = new Timer { Interval = 50, Enabled = true };
+            int ticks = 0;
             timer.Tick += delegate
             {
+                if (TimedOut(ref ticks, null))
+                    return;
                 ErrorDisplay error = Application.OpenForms.OfType<ErrorDisplay>().FirstOrDefault(f => f.Visible);
                 if (error != null)
                 {
