@@ -178,6 +178,21 @@ namespace EvlaVio.Tests
         }
 
         [Fact]
+        public void ASecondPlanOpenedWithoutSavingShowsItsOwnTasks()
+        {
+            var page = new StringBuilder();
+            MainGanttForm form = MainWindow(page);
+            form.OpenPlan(WritePlan());
+            string second = Path.Combine(Settings.ConfigPath, Guid.NewGuid() + ".pp");
+            File.WriteAllText(second, File.ReadAllText(WritePlan()).Replace("<Name>Design</Name>", "<Name>Review</Name>"));
+
+            form.OpenPlan(second);
+
+            Assert.Contains("<Name>Review</Name>", page.ToString());
+            form.Dispose();
+        }
+
+        [Fact]
         public void ANewPlanTakesTheDatesAndWorkingDaysOfTheCreateNewPlanDialog()
         {
             MainGanttForm form = MainWindow(new StringBuilder());

@@ -205,10 +205,12 @@ namespace PMDesktop
         }
 
         /// <summary>
-        /// Asks the Gantt to load a plan; it then requests it page by page (GetProject).
+        /// Asks the Gantt to load a plan; it then requests it page by page (GetProject). Every plan is
+        /// loaded as the same id, so the service's cached plan is dropped first.
         /// </summary>
         void LoadGantt(int projectId)
         {
+            ganttHelper.DesktopService.ClearCache();
             CallGantt(GanttInvoke("LoadProject", "<number>" + projectId + "</number>"));
         }
 
