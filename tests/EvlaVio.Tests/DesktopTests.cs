@@ -29,7 +29,7 @@ namespace EvlaVio.Tests
         {
             var response = new MemoryStream();
             form.ganttControl.SendRequest(name, "<Request>" + string.Concat(arguments) + "</Request>", response);
-            return Encoding.ASCII.GetString(response.ToArray());
+            return Encoding.UTF8.GetString(response.ToArray());
         }
 
         /// <summary>
@@ -174,6 +174,12 @@ namespace EvlaVio.Tests
 
             Assert.Contains("FlexReturn", saved);
             Assert.Contains("<Name>Drafting</Name>", File.ReadAllText(path));
+
+            // A name outside ASCII reaches the Gantt as it was saved.
+            design.Name = "Entwürfe";
+            client = EntityHelper.XmlSerialize(shown);
+            Request(form, "SaveProject", Arg("Project", client.Substring(client.IndexOf("<Project"))));
+            Assert.Contains("<Name>Entwürfe</Name>", Request(form, "GetProject", Arg("ProjectId", shown.ProjectId), Arg("PageNumber", 0)));
             form.Dispose();
         }
 

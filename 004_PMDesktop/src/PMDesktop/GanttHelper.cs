@@ -544,12 +544,12 @@ namespace PMDesktop
         }
 
         /// <summary>
-        /// Encodes as ASCII, so any character outside ASCII becomes '?'. Closes the caller's stream
+        /// Encodes as UTF-8, so characters outside ASCII are kept. Closes the caller's stream
         /// when it finishes.
         /// </summary>
         void WriteToStream(Stream ContentStream, string xmldoc)
         {
-            var buffer = System.Text.Encoding.ASCII.GetBytes(xmldoc);
+            var buffer = System.Text.Encoding.UTF8.GetBytes(xmldoc);
             var inputStream = new MemoryStream(buffer);
             CopyStream(inputStream, ContentStream);
             inputStream.Close();
