@@ -24,7 +24,7 @@ namespace PMDesktop
         internal string captionText = "untitled";
 
         /// <summary>
-        /// The first image ever assigned; later Image sets change currentImage but not this, so
+        /// The most recently assigned image; Image sets update this along with currentImage, and
         /// Enabled uses this one.
         /// </summary>
         internal Bitmap originalImage;
@@ -101,9 +101,8 @@ namespace PMDesktop
             get { return currentImage; }
             set
             {
-                // Only the first non-null value sticks, so a later image is lost when Enabled is
-                // toggled.
-                if (originalImage == null) originalImage = value;
+                // Kept in step with currentImage so Enabled restores the latest image.
+                originalImage = value;
 
                 currentImage = value;
                 this.imagePanel.BackgroundImage = currentImage;
@@ -141,8 +140,8 @@ namespace PMDesktop
         }
 
         /// <summary>
-        /// This hides Control.Enabled rather than overriding it, so the control still takes clicks
-        /// and raises Click when false; callers must check Enabled.
+        /// This hides Control.Enabled rather than overriding it; when false, clicks on the picture
+        /// or caption are not forwarded as Click.
         /// </summary>
         [Browsable(true)]
         public bool Enabled
@@ -169,7 +168,7 @@ namespace PMDesktop
         private void imagePanel_Click(object sender, System.EventArgs e)
         {
             // Forwards child clicks so handlers on the button see them as its own Click.
-            this.OnClick(e);
+            if (isEnabled) this.OnClick(e);
         }
 
         #endregion

@@ -112,7 +112,8 @@ namespace PMDesktop
             {
                 button = new ImageButton { Image = small, Caption = caption, ToolTip = toolTip };
             }
-            // The buttons hide Control.Enabled and still raise Click when disabled.
+            // The buttons hide Control.Enabled, so a click beside the picture and caption still raises
+            // Click when disabled.
             button.Click += delegate(object sender, EventArgs e) { if (IsButtonEnabled(button)) click(sender, e); };
             buttonPanel.Controls.Add(button);
             return button;
