@@ -42,12 +42,9 @@ namespace PMDesktop
             }
             set
             {
-                // Only the first non-null image is kept as the original, so after Enabled is
-                // toggled back on the panel shows that first image, not any later one.
-                if (originalImage == null)
-                {
-                    originalImage = value;
-                }
+                // The latest image is kept as the original, so after Enabled is toggled back on
+                // the panel shows that image.
+                originalImage = value;
                 currentImage = value;
                 // The image is drawn as the panel's background, and the caption label sits docked
                 // below it.
@@ -156,11 +153,14 @@ namespace PMDesktop
 
         /// <summary>
         /// The label and panel fill the control, so their clicks are re-raised as this control's
-        /// Click.
+        /// Click while it is enabled.
         /// </summary>
         private void Part_Click(object sender, EventArgs e)
         {
-            this.OnClick(e);
+            if (enabledState)
+            {
+                this.OnClick(e);
+            }
         }
 
         protected override void Dispose(bool disposing)
