@@ -811,11 +811,10 @@ namespace EvlaVio.Entities
 		public override void CancelChanges()
 		{
 			// Any open binding edit is rolled back first, then the data is replaced by a fresh
-			// copy of the values saved by the last AcceptChanges; with no saved values the data is
-			// left null.
+			// copy of the values saved by the last AcceptChanges; with no saved values the current
+			// data is kept.
 			IEditableObject obj = (IEditableObject)this;
             obj.CancelEdit();
-            this.entityData = null;
 
             if (this._originalData != null)
             {
