@@ -11,7 +11,7 @@ namespace EvlaVio.Entities
 		#region Member Variables
 
 		/// <summary>
-		/// Defaults to the enum's zero member when the parameterless constructor is used.
+		/// Defaults to the enum's lowest defined member when the parameterless constructor is used.
 		/// </summary>
 		internal CalendarDateColumn column;
 
@@ -22,7 +22,7 @@ namespace EvlaVio.Entities
 		///</summary>
 		public CalendarDateComparer()
 		{
-		
+			this.column = (CalendarDateColumn)System.Enum.GetValues(typeof(CalendarDateColumn)).GetValue(0);
 		}
 		
 		///<summary>
