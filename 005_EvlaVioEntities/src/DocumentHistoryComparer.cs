@@ -19,7 +19,10 @@ namespace EvlaVio.Entities
 		/// <summary>
 		/// Initializes a new instance of the <see cref="DocumentHistoryComparer"/> class.
 		/// </summary>
-		public DocumentHistoryComparer() {}
+		public DocumentHistoryComparer()
+		{
+			whichComparison = (DocumentHistoryColumn)Enum.GetValues(typeof(DocumentHistoryColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="DocumentHistoryComparer"/> class with specified Column for comparison.
