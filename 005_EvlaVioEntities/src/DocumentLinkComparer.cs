@@ -23,6 +23,7 @@ namespace EvlaVio.Entities
 		#region Constructors
 		public DocumentLinkComparer()
 		{
+			this.whichComparison = (DocumentLinkColumn)System.Enum.GetValues(typeof(DocumentLinkColumn)).GetValue(0);
 		}
 		
 		public DocumentLinkComparer(DocumentLinkColumn column)
