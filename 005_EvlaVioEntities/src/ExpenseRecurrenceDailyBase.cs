@@ -520,15 +520,20 @@ namespace EvlaVio.Entities
 		public override void CancelChanges()
 		{
 			// Ends any pending edit first. Then the data is reset from _originalData; if nothing
-			// has been accepted, entityData is left null, and later property reads will throw.
+			// has been accepted, the current data is kept.
 			IEditableObject obj = (IEditableObject)this;
 			obj.CancelEdit();
 			
+			v currentData = this.entityData;
 			this.entityData = null;
 
 			if (this._originalData != null)
 			{
 				this.entityData = this._originalData.Clone() as v;
+			}
+			else
+			{
+				this.entityData = currentData;
 			}			
 		}
 		
