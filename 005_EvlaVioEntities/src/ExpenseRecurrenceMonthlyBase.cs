@@ -585,10 +585,8 @@ namespace EvlaVio.Entities
 			IEditableObject obj = (IEditableObject) this;
 			obj.CancelEdit();
 
-			// The live data is dropped first. If changes were never accepted it stays null;
-			// otherwise it becomes a fresh clone of the accepted data, so later edits never touch
-			// the accepted copy.
-			this.entityData = null;
+			// If changes were never accepted the live data is kept; otherwise it becomes a fresh
+			// clone of the accepted data, so later edits never touch the accepted copy.
 			if (this._originalData != null)
 			{
 				this.entityData = this._originalData.Clone() as ExpenseRecurrenceMonthlyBase.w;
