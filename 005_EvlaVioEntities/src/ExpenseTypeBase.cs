@@ -717,13 +717,9 @@ namespace EvlaVio.Entities
         {
             (this as IEditableObject).CancelEdit();
             
-            // If no snapshot was ever accepted, the data is left null and later property reads
-            // throw.
-            this.entityData = null;
-
+            // If no snapshot was ever accepted, the current data is kept.
             // A fresh clone is used so later edits do not alter the stored snapshot.
             if (this._originalData != null)
-                // use the new copy of the clone directly since we're already reset.
                 this.entityData = this._originalData.Clone() as Data;
         }                
         
