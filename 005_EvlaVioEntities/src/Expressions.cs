@@ -33,7 +33,7 @@ namespace EvlaVio.Entities {
             int startPosition = 0;
             // Every " AND " split is found before any " OR " split, so a mixed filter is not split
             // in text order. The OR pass carries on from the last AND position.
-            for (int i = 5; i <= (HoleFilterExpression.Length - 5); i++) {
+            for (int i = 5; i <= HoleFilterExpression.Length; i++) {
                 string sandwich = HoleFilterExpression.Substring(i - 5, 5).ToUpper();
                 if (sandwich == " AND ") {
                     // The argument runs from startPosition up to the separator itself. For "a AND
@@ -45,7 +45,7 @@ namespace EvlaVio.Entities {
                     startPosition = i;
                 }
             }
-            for (int i = 4; i <= (HoleFilterExpression.Length - 4); i++) {
+            for (int i = startPosition + 4; i <= HoleFilterExpression.Length; i++) {
                 string sandwich = HoleFilterExpression.Substring(i - 4, 4).ToUpper();
                 if (sandwich == " OR ") {
                     this.Add(new Expression(HoleFilterExpression.Substring(startPosition, i - startPosition - 4)));
