@@ -998,10 +998,15 @@ namespace EvlaVio.Entities
 		public override void CancelChanges()
 		{
 			((IEditableObject)this).CancelEdit();
+			IssueData currentData = entityData;
 			entityData = null;
 			if (_originalData != null)
 			{
 				entityData = _originalData.Clone() as IssueData;
+			}
+			else
+			{
+				entityData = currentData;
 			}
 		}
 		#endregion
