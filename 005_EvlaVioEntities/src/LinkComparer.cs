@@ -12,13 +12,14 @@ namespace EvlaVio.Entities
 	public class LinkComparer : IComparer<Link>
 	{
 		/// <summary>
-		/// The parameterless constructor leaves the enum at its default, so that default column is
+		/// The parameterless constructor sets the enum to its lowest defined column, so that column is
 		/// used for comparisons.
 		/// </summary>
 		internal LinkColumn _comparisonColumn;
 				
         public LinkComparer()
         {
+            _comparisonColumn = (LinkColumn)System.Enum.GetValues(typeof(LinkColumn)).GetValue(0);
         }
         
         public LinkComparer(LinkColumn column)
