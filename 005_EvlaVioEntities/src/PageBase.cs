@@ -719,15 +719,18 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
-			// The current edit is rolled back first. The values are then restored from a clone of
-			// the snapshot, so later edits never write into the snapshot itself.
+			// The current edit is rolled back first. If a snapshot exists, the values are then restored
+			// from a clone of it, so later edits never write into the snapshot itself.
 			IEditableObject obj = (IEditableObject)this;
 			obj.CancelEdit();
 			
+			PageEntityData currentData = this.entityData;
 			this.entityData = null;
 			
 			if(_originalData != null)
 				this.entityData = _originalData.Clone() as PageEntityData;
+			else
+				this.entityData = currentData;
 		}
 
 		/// <summary>
