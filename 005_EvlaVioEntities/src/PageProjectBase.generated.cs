@@ -461,9 +461,9 @@ namespace EvlaVio.Entities
 			// values, so later edits do not touch that snapshot.
 			item.CancelEdit();
 			
-			// If AcceptChanges has never run there is no snapshot, and entityData stays null after
-			// this.
-			entityData = null;
+			// If AcceptChanges has never run there is no snapshot, and the current data is kept.
+			if (this._originalData != null)
+				entityData = null;
 												
 			if (this._originalData != null)
 			{
