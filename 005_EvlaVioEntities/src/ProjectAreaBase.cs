@@ -585,10 +585,10 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// This throws when Name is null; Name starts as an empty string, but it can be set to
-			// null.
+			// Name starts as an empty string, but it can be set to null, so a null Name hashes as
+			// an empty string.
 			return this.ProjectAreaId.GetHashCode() ^ 
-				this.Name.GetHashCode() ^ 
+				(this.Name == null ? String.Empty : this.Name).GetHashCode() ^ 
 				(this.Description == null ? String.Empty : this.Description.ToString()).GetHashCode();
 		}
 		
