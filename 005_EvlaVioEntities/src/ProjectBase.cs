@@ -1946,11 +1946,11 @@ namespace EvlaVio.Entities
 			// restored originals afterwards.
 			IEditableObject obj = (IEditableObject)this;
 			obj.CancelEdit();
-			// entityData stays null when no original values are held, so AcceptChanges must have
-			// run before CancelChanges is useful.
-			this.entityData = null;
+			// entityData keeps its current values when no original values are held, so AcceptChanges
+			// must have run before CancelChanges is useful.
 			if (this._originalData != null)
 			{
+				this.entityData = null;
 				// The originals are cloned, not shared. Later edits must not reach back into
 				// _originalData.
 				this.entityData = this._originalData.Clone() as ap;
@@ -1968,8 +1968,10 @@ namespace EvlaVio.Entities
 		/// <returns>True if the property has changed; otherwise false.</returns>
 		public bool IsPropertyChanged( ProjectColumn column )
 		{
-			// This expects _originalData to be set, either by AcceptChanges or by loading. Each
-			// case reads it directly.
+			// With no original values held, the current values stand as the originals. Otherwise
+			// each case reads _originalData directly.
+			if (this._originalData == null)
+				return false;
 			switch( column )
 			{
 				case ProjectColumn.ProjectId:
@@ -2050,6 +2052,8 @@ namespace EvlaVio.Entities
 			// Once one field differs, the || short-circuit skips the rest of the comparisons. The
 			// result is true if any field differs.
 			bool _changed = false;
+			if (this._originalData == null)
+				return _changed;
 			_changed = _changed || !(this.entityData.ProjectId == this._originalData.ProjectId); 
 			_changed = _changed || this.entityData.BusinessId != this._originalData.BusinessId; 
 			_changed = _changed || this.entityData.Name != this._originalData.Name; 
