@@ -526,10 +526,12 @@ namespace EvlaVio.Entities
 			
 			// reset our underlying data marhaling object
 			// to a fresh copy of the original
-			this.entityData = null;
-			// With no baseline set, entityData stays null and later property reads fail.
+			// With no baseline set, the current data is kept.
 			if (this._originalData != null)
+			{
+				this.entityData = null;
 				this.entityData = this._originalData.Clone() as ProjectItemTypeBaseData;
+			}
 
 		}
 		
