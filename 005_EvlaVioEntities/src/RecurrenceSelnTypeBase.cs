@@ -610,9 +610,9 @@ namespace EvlaVio.Entities
 			IEditableObject _editable = this;
 			_editable.CancelEdit();
 			
-			// With no accepted snapshot, entityData stays null after this method, and later
-			// property access will throw.
-			this.entityData = null;
+			// With no accepted snapshot, the current data is kept as it is.
+			if (this._originalData != null)
+				this.entityData = null;
 			
 			//restore original data
 			if (this._originalData != null)
