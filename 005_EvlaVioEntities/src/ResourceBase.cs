@@ -489,9 +489,15 @@ namespace EvlaVio.Entities
 		{
 			if(this._originalData != null)
 			{
-				// Once changes have been accepted this returns null, so callers must handle null.
-				// Only without a snapshot is a copy returned.
-				return null; //There are no non-key columns
+				// Once changes have been accepted this returns an entity built from the snapshot.
+				// Without a snapshot a copy of the current values is returned.
+				Resource copy = new Resource();
+				copy.SuppressEntityEvents = true;
+				copy.Id = this._originalData.Id;
+				copy.Name = this._originalData.Name;
+				copy.AcceptChanges();
+				copy.SuppressEntityEvents = false;
+				return copy;
 			}
 			else
 				return (Resource)this.Clone();
