@@ -663,9 +663,11 @@ namespace EvlaVio.Entities
 			// Any open edit is discarded first, so a row added through AddNew may be removed from
 			// its list.
 			e.CancelEdit();
-			entityData = null;
 			if(_originalData != null)
+			{
+				entityData = null;
 				entityData = _originalData.Clone() as StatusTypeEntityData;
+			}
 		}
 		
 		
