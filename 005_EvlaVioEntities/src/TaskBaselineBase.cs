@@ -596,11 +596,13 @@ namespace EvlaVio.Entities
 		public override void CancelChanges()
 		{
 			((IEditableObject)this).CancelEdit();
-			// When AcceptChanges has never run, _originalData is null and entityData stays null
-			// here. Any later property read then fails until data is assigned again.
-			entityData = null;
+			// When AcceptChanges has never run, _originalData is null and the current data is
+			// kept.
 			if(_originalData != null)
+			{
+				entityData = null;
 				entityData = _originalData.Clone() as TaskBaselineEntityData;
+			}
 		}
 		
 		/// <summary>
