@@ -1020,12 +1020,13 @@ namespace EvlaVio.Entities
 			// the last accepted snapshot.
 			obj.CancelEdit();
 			
-			// If AcceptChanges has never been called, _originalData is null and entityData is left
-			// null after this.
-			entityData = null;
-			
+			// If AcceptChanges has never been called, _originalData is null and entityData keeps
+			// its current values.
 			if (_originalData != null)
+			{
+				entityData = null;
 				entityData = _originalData.Clone() as bb;
+			}
 		}
 		
 
