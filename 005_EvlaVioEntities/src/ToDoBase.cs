@@ -913,8 +913,6 @@ namespace EvlaVio.Entities
 			// restored state.
 			temp.CancelEdit();
 
-			this.entityData = null;
-
 			if ( this._originalData != null )
 			{
 				// Make copy of data from original data
