@@ -1280,6 +1280,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public AssignmentComparer()
 		{
+			_whichComparison = (AssignmentColumn)System.Enum.GetValues(typeof(AssignmentColumn)).GetValue(0);
 		}
 
 	    /// <summary>

@@ -173,7 +173,7 @@ namespace EvlaVio.Entities
 		/// Initializes a new instance of the <see cref="BaselineHeaderComparer"/> class.
 		/// </summary>
 		public BaselineHeaderComparer()
-		{}
+		{ _column = (BaselineHeaderColumn)System.Enum.GetValues(typeof(BaselineHeaderColumn)).GetValue(0); }
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="BaselineHeaderComparer"/> class

@@ -19,7 +19,7 @@ namespace EvlaVio.Entities
 		/// <summary>
 		/// Default Constructor
 		/// </summary>
-		public BusinessComparer(){}
+		public BusinessComparer(){ column = (BusinessColumn)System.Enum.GetValues(typeof(BusinessColumn)).GetValue(0); }
 		
 		/// <summary>
 		/// Initializes an instance of the <see cref="BusinessComparer"/> class.

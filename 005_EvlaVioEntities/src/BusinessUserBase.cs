@@ -1440,6 +1440,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public BusinessUserComparer()
 		{
+			column = (BusinessUserColumn)System.Enum.GetValues(typeof(BusinessUserColumn)).GetValue(0);
 		}
 
 		/// <summary>

@@ -18,7 +18,7 @@ namespace EvlaVio.Entities
 		/// Default Constructor Implementation.
 		/// </summary>
 
-		public CalendarComparer() {}
+		public CalendarComparer() { whichComparison = (CalendarColumn)System.Enum.GetValues(typeof(CalendarColumn)).GetValue(0); }
 
 		
 		///<summary>

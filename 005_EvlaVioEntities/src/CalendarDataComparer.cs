@@ -22,7 +22,7 @@ namespace EvlaVio.Entities
 		/// Default Constructor Implementation.
 		/// </summary>
 
-		public CalendarDataComparer() {}
+		public CalendarDataComparer() { whichComparison = (CalendarDataColumn)System.Enum.GetValues(typeof(CalendarDataColumn)).GetValue(0); }
 
 		
 		///<summary>

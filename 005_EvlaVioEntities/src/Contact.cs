@@ -29,6 +29,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public ContactComparer()
 		{
+			_column = (ContactColumn)System.Enum.GetValues(typeof(ContactColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -1272,6 +1272,7 @@ public class DocumentComparer : System.Collections.Generic.IComparer<Document>
 	
 	public DocumentComparer() : base()
 	{
+		Column = (DocumentColumn)System.Enum.GetValues(typeof(DocumentColumn)).GetValue(0);
 	}
 	
 	public DocumentComparer(DocumentColumn column) : base()	{

@@ -11,8 +11,8 @@ namespace EvlaVio.Entities
 		#region Instance Variables
 		
 		/// <summary>
-		/// With the default constructor this holds the enum's default value until WhichComparison
-		/// is set.
+		/// With the default constructor this holds the enum's lowest defined member until
+		/// WhichComparison is set.
 		/// </summary>
 		internal ExpenseColumn _column;
 
@@ -25,6 +25,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public ExpenseComparer()
 		{
+			_column = (ExpenseColumn)System.Enum.GetValues(typeof(ExpenseColumn)).GetValue(0);
 		}
 		
 		/// <summary>

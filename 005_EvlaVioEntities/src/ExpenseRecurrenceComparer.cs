@@ -15,7 +15,7 @@ namespace EvlaVio.Entities
 	{
 		#region Variable Declarations
 		/// <summary>
-		/// Defaults to the enum's zero member when the parameterless constructor is used and
+		/// Defaults to the enum's lowest defined member when the parameterless constructor is used and
 		/// WhichComparison is never set.
 		/// </summary>
 		internal ExpenseRecurrenceColumn whichComparison;
@@ -28,6 +28,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public ExpenseRecurrenceComparer()
 		{
+			whichComparison = (ExpenseRecurrenceColumn)System.Enum.GetValues(typeof(ExpenseRecurrenceColumn)).GetValue(0);
 		}
 
 		/// <summary>

@@ -1020,6 +1020,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public ExpenseRecurrenceDailyComparer()
 		{
+			whichComparison = (ExpenseRecurrenceDailyColumn)System.Enum.GetValues(typeof(ExpenseRecurrenceDailyColumn)).GetValue(0);
 		}
 
 		/// <summary>

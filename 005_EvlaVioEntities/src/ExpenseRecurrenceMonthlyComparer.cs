@@ -17,7 +17,7 @@ namespace EvlaVio.Entities
     public class ExpenseRecurrenceMonthlyComparer : IComparer<ExpenseRecurrenceMonthly>
     {
 		/// <summary>
-		/// Left unset by the parameterless constructor, so it holds the enum's zero value until
+		/// Set by the parameterless constructor to the enum's lowest defined member until
 		/// WhichComparison is assigned.
 		/// </summary>
 		internal ExpenseRecurrenceMonthlyColumn whichComparison;
@@ -27,6 +27,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public ExpenseRecurrenceMonthlyComparer()
         {
+            whichComparison = (ExpenseRecurrenceMonthlyColumn)System.Enum.GetValues(typeof(ExpenseRecurrenceMonthlyColumn)).GetValue(0);
         }
         
 		/// <summary>

@@ -17,7 +17,7 @@ namespace EvlaVio.Entities
     public class ExpenseRecurrenceTypeComparer : IComparer<ExpenseRecurrenceType>
     {
 		/// <summary>
-		/// Zero-valued enum member until set, as the parameterless constructor leaves it.
+		/// Lowest defined enum member until set, as the parameterless constructor sets it.
 		/// </summary>
 		internal ExpenseRecurrenceTypeColumn whichComparison;
 		
@@ -26,6 +26,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public ExpenseRecurrenceTypeComparer()
         {
+            whichComparison = (ExpenseRecurrenceTypeColumn)System.Enum.GetValues(typeof(ExpenseRecurrenceTypeColumn)).GetValue(0);
         }
         
 		/// <summary>

@@ -11,7 +11,7 @@ namespace EvlaVio.Entities
 	{
 		#region Declarations
 		/// <summary>
-		/// Defaults to the enum's zero value when the parameterless constructor is used.
+		/// Defaults to the enum's lowest defined member when the parameterless constructor is used.
 		/// </summary>
 		internal ExpenseRecurrenceWeeklyColumn _whichComparison;
 		#endregion
@@ -23,6 +23,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public ExpenseRecurrenceWeeklyComparer()
 		{
+			_whichComparison = (ExpenseRecurrenceWeeklyColumn)System.Enum.GetValues(typeof(ExpenseRecurrenceWeeklyColumn)).GetValue(0);
 		}
 
 		public ExpenseRecurrenceWeeklyComparer(ExpenseRecurrenceWeeklyColumn column)

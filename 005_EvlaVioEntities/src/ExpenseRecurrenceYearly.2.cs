@@ -43,7 +43,7 @@ namespace EvlaVio.Entities
 		/// <summary>
 		/// A default comparer.
 		/// </summary>
-		public ExpenseRecurrenceYearlyComparer(){}
+		public ExpenseRecurrenceYearlyComparer(){ columnName = (ExpenseRecurrenceYearlyColumn)System.Enum.GetValues(typeof(ExpenseRecurrenceYearlyColumn)).GetValue(0); }
 		/// <summary>
 		/// Pass the property to compare on.
 		/// </summary>

@@ -44,7 +44,7 @@ namespace EvlaVio.Entities
 		/// <summary>
 		/// A default comparer.
 		/// </summary>
-		public ExpenseTypeComparer(){}
+		public ExpenseTypeComparer(){ columnName = (ExpenseTypeColumn)System.Enum.GetValues(typeof(ExpenseTypeColumn)).GetValue(0); }
 		/// <summary>
 		/// Pass the property to compare on.
 		/// </summary>

@@ -20,6 +20,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public ExtendedColumnComparer()
 		{
+			whichComparison = (ExtendedColumnColumn)System.Enum.GetValues(typeof(ExtendedColumnColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -24,7 +24,7 @@ namespace EvlaVio.Entities
         /// Initializes the Comparer.
         /// </summary>
         public ExtendedColumnValueComparer()
-        { }
+        { column = (ExtendedColumnValueColumn)System.Enum.GetValues(typeof(ExtendedColumnValueColumn)).GetValue(0); }
 
         /// <summary>
         /// Creates an instance with some specified comparison.

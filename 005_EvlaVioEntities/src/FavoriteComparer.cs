@@ -18,7 +18,7 @@ namespace EvlaVio.Entities
 	#endregion Variable Declarations
 	
 	#region Constructors
-		public FavoriteComparer(){}
+		public FavoriteComparer(){ column = (FavoriteColumn)System.Enum.GetValues(typeof(FavoriteColumn)).GetValue(0); }
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="FavoriteComparer"/> class.

@@ -13,10 +13,11 @@ namespace EvlaVio.Entities
 		
 		#region Constructors
 		/// <summary>
-		/// The default column is the enum's zero value until WhichComparison is set.
+		/// The default column is the enum's lowest defined member until WhichComparison is set.
 		/// </summary>
 		public FixedCostComparer()
 		{
+			_column = (FixedCostColumn)System.Enum.GetValues(typeof(FixedCostColumn)).GetValue(0);
 		}
 		
 		public FixedCostComparer(FixedCostColumn column)

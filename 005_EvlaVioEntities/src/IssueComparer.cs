@@ -12,13 +12,14 @@ namespace EvlaVio.Entities
 	public class IssueComparer : IComparer<Issue>
 	{
 		/// <summary>
-		/// The column starts at the enum's default value when the parameterless constructor is
+		/// The column starts at the enum's lowest defined member when the parameterless constructor is
 		/// used, so comparisons then use whichever column that default names.
 		/// </summary>
 		internal IssueColumn _comparisonColumn;
 				
         public IssueComparer()
         {
+            _comparisonColumn = (IssueColumn)System.Enum.GetValues(typeof(IssueColumn)).GetValue(0);
         }
         
         public IssueComparer(IssueColumn column)

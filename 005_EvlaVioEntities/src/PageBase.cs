@@ -1393,7 +1393,7 @@ namespace EvlaVio.Entities
 		internal PageColumn whichComparison;
 		
 		public PageComparer()
-		{}
+		{ whichComparison = (PageColumn)System.Enum.GetValues(typeof(PageColumn)).GetValue(0); }
 
 		public PageComparer(PageColumn column)
 		{

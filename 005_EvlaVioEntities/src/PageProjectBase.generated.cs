@@ -902,6 +902,7 @@ namespace EvlaVio.Entities
 		///</summary>
 		public PageProjectComparer()
 		{
+			whichComparison = (PageProjectColumn)System.Enum.GetValues(typeof(PageProjectColumn)).GetValue(0);
 		}
 		
 		///<summary>

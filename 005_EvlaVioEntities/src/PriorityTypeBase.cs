@@ -956,6 +956,7 @@ public class PriorityTypeComparer : System.Collections.Generic.IComparer<EvlaVio
 	
 	public PriorityTypeComparer() : base()
 	{
+		myColumn = (PriorityTypeColumn)System.Enum.GetValues(typeof(PriorityTypeColumn)).GetValue(0);
 	}
 	
 	public PriorityTypeComparer(PriorityTypeColumn column) : base()

@@ -25,6 +25,7 @@ namespace EvlaVio.Entities
 		/// </summary>		
 		public ProjectAccessComparer()
 		{		
+			_whichComparison = (ProjectAccessColumn)System.Enum.GetValues(typeof(ProjectAccessColumn)).GetValue(0);
 		}
 
 		/// <summary>

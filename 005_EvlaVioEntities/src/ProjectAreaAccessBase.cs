@@ -27,6 +27,7 @@ namespace EvlaVio.Entities
 		/// </summary>		
 		public ProjectAreaAccessComparer()
 		{		
+			_whichComparison = (ProjectAreaAccessColumn)System.Enum.GetValues(typeof(ProjectAreaAccessColumn)).GetValue(0);
 		}
 
 		/// <summary>

@@ -21,7 +21,7 @@ namespace EvlaVio.Entities
 		/// <summary>
 		/// Initializes a new instance of the <see cref="ProjectAreaComparer"/> class.
 		/// </summary>
-		public ProjectAreaComparer() : base() {}
+		public ProjectAreaComparer() : base() { whichComparison = (ProjectAreaColumn)System.Enum.GetValues(typeof(ProjectAreaColumn)).GetValue(0); }
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="ProjectAreaComparer"/> class.

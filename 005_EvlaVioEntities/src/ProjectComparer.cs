@@ -17,7 +17,7 @@ namespace EvlaVio.Entities
 	{
 		
 		/// <summary>
-		/// Left at the enum's default when the parameterless constructor is used, so Compare then
+		/// Set to the enum's lowest defined member when the parameterless constructor is used, so Compare then
 		/// sorts on whichever column that default names.
 		/// </summary>
 		internal ProjectColumn m_whichComparison;
@@ -25,7 +25,7 @@ namespace EvlaVio.Entities
 		///<summary>
 		///  Default Constructor.
 		///</summary>
-		public ProjectComparer(){}
+		public ProjectComparer(){ m_whichComparison = (ProjectColumn)System.Enum.GetValues(typeof(ProjectColumn)).GetValue(0); }
 		
 		///<summary>
 		///  Constructor.

@@ -21,7 +21,7 @@ namespace EvlaVio.Entities
 		/// <summary>
 		///		Default Constructor, uses the Primary Key(s).   
 		/// </summary>
-		public ProjectTeamComparer(){}
+		public ProjectTeamComparer(){ column = (ProjectTeamColumn)System.Enum.GetValues(typeof(ProjectTeamColumn)).GetValue(0); }
 
 		/// <summary>
 		///		Specific column to compare.   

@@ -13,6 +13,7 @@ namespace EvlaVio.Entities
 	
 		public RecurrenceDayTypeComparer()
 		{
+			whichComparison = (RecurrenceDayTypeColumn)System.Enum.GetValues(typeof(RecurrenceDayTypeColumn)).GetValue(0);
 		}
 
 		public RecurrenceDayTypeComparer(RecurrenceDayTypeColumn column)

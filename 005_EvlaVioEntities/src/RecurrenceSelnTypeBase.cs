@@ -1074,6 +1074,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public RecurrenceSelectionTypeComparer()
 		{		
+			whichComparison = (RecurrenceSelectionTypeColumn)System.Enum.GetValues(typeof(RecurrenceSelectionTypeColumn)).GetValue(0);
 		}
 
 		/// <summary>

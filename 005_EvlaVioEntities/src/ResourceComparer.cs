@@ -10,7 +10,7 @@ namespace EvlaVio.Entities
 	public class ResourceComparer : IComparer<Resource>
 	{
 		/// <summary>
-		/// Left at the enum's default value when the parameterless constructor is used and
+		/// Set to the enum's lowest defined member when the parameterless constructor is used and
 		/// WhichComparison is never set.
 		/// </summary>
 		internal ResourceColumn _column;
@@ -20,6 +20,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public ResourceComparer()
 		{
+			_column = (ResourceColumn)System.Enum.GetValues(typeof(ResourceColumn)).GetValue(0);
 		}//end:Constructor
 		
 		/// <summary>

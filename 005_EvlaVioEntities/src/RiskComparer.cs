@@ -15,7 +15,7 @@ namespace EvlaVio.Entities
 	public class RiskComparer : IComparer<Risk>
 	{
 		/// <summary>
-		/// Left at the default RiskColumn value when the parameterless constructor is used, so
+		/// Set to the lowest defined RiskColumn value when the parameterless constructor is used, so
 		/// Compare then sorts by that column until WhichComparison is set.
 		/// </summary>
 		internal RiskColumn WhichValue;
@@ -25,6 +25,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public RiskComparer()
 		{
+			WhichValue = (RiskColumn)System.Enum.GetValues(typeof(RiskColumn)).GetValue(0);
 		}
 			/// <summary>
 		/// Initializes a new instance of the RiskComparer class.

@@ -15,7 +15,7 @@ namespace EvlaVio.Entities
 	public class StatusTypeComparer : IComparer<StatusType>
 	{
 		/// <summary>
-		/// Left at the default StatusTypeColumn value when the parameterless constructor is used,
+		/// Set to the lowest defined StatusTypeColumn value when the parameterless constructor is used,
 		/// so Compare sorts by that column until WhichComparison is set.
 		/// </summary>
 		internal StatusTypeColumn WhichValue;
@@ -25,6 +25,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public StatusTypeComparer()
 		{
+			WhichValue = (StatusTypeColumn)System.Enum.GetValues(typeof(StatusTypeColumn)).GetValue(0);
 		}
 			/// <summary>
 		/// Initializes a new instance of the StatusTypeComparer class.

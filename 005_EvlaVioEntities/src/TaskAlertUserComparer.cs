@@ -19,6 +19,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public TaskAlertUserComparer()
 		{
+			_intWhichComparison = (TaskAlertUserColumn)System.Enum.GetValues(typeof(TaskAlertUserColumn)).GetValue(0);
 		}
 
 		/// <summary>

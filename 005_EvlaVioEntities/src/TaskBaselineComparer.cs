@@ -14,7 +14,7 @@ namespace EvlaVio.Entities
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TaskBaselineComparer"/> class.
 		/// </summary>
-		public TaskBaselineComparer() {}
+		public TaskBaselineComparer() { _column = (TaskBaselineColumn)System.Enum.GetValues(typeof(TaskBaselineColumn)).GetValue(0); }
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TaskBaselineComparer"/> class.

@@ -13,7 +13,7 @@ namespace EvlaVio.Entities
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TaskComparer"/> class.
 		/// </summary>
-		public TaskComparer() {}
+		public TaskComparer() { _column = (TaskColumn)System.Enum.GetValues(typeof(TaskColumn)).GetValue(0); }
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TaskComparer"/> class.

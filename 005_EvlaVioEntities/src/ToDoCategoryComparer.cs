@@ -24,6 +24,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public ToDoCategoryComparer()
 		{
+			whichComparison = (ToDoCategoryColumn)System.Enum.GetValues(typeof(ToDoCategoryColumn)).GetValue(0);
 		}
 		/// <summary>
 		/// Creates a new <see cref="ToDoCategoryComparer"/> instance.
@@ -31,7 +32,7 @@ namespace EvlaVio.Entities
 		/// <param name="column">The column.</param>
 		public ToDoCategoryComparer(ToDoCategoryColumn column)
 		{
-			// The parameterless constructor leaves the column at the enum's default value.
+			// The parameterless constructor sets the column to the enum's lowest defined member.
 			whichComparison = column;
 		}
 		/// <summary>

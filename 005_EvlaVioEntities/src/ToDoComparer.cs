@@ -24,6 +24,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public ToDoComparer()
 		{
+			whichComparison = (ToDoColumn)System.Enum.GetValues(typeof(ToDoColumn)).GetValue(0);
 		}
 		/// <summary>
 		/// Creates a new <see cref="ToDoComparer"/> instance.

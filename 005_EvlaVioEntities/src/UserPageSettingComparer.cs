@@ -19,7 +19,7 @@ namespace EvlaVio.Entities
 		/// Initializes a new instance of the <see cref="UserPageSettingComparer"/> class.
 		/// </summary>
 		public UserPageSettingComparer()
-		{}
+		{ Column = (UserPageSettingColumn)System.Enum.GetValues(typeof(UserPageSettingColumn)).GetValue(0); }
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="UserPageSettingComparer"/> class with the specific UserPageSetting column.

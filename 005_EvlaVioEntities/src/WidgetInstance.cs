@@ -1528,6 +1528,7 @@ public class WidgetComparer : System.Collections.Generic.IComparer<Widget>
 	/// </summary>
 	public WidgetComparer()
 	{
+		whichComparison = (WidgetColumn)System.Enum.GetValues(typeof(WidgetColumn)).GetValue(0);
 	}
 	/// <summary>
 	/// Initializes a new instance of the <see cref="WidgetComparer"/> class.

@@ -9,8 +9,8 @@ namespace EvlaVio.Entities
 	public class WidgetInstanceComparer : IComparer<WidgetInstance>
 	{
 		/// <summary>
-		/// Column the comparison uses; the parameterless constructor leaves it at the enum's
-		/// default value.
+		/// Column the comparison uses; the parameterless constructor sets it to the enum's
+		/// lowest defined member.
 		/// </summary>
 		internal WidgetInstanceColumn whichComparison;
 
@@ -19,6 +19,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public WidgetInstanceComparer()
 		{
+			whichComparison = (WidgetInstanceColumn)System.Enum.GetValues(typeof(WidgetInstanceColumn)).GetValue(0);
 		}
 
 		/// <summary>
