@@ -679,9 +679,7 @@ namespace EvlaVio.Entities
 			obj.CancelEdit();
 
 			// Reset data from original state.
-			this.entityData = null;
-			// With no accepted snapshot, entityData stays null after this, and later property
-			// reads will fail.
+			// With no accepted snapshot, entityData keeps its current values.
 			if (this._originalData != null)
 			{
 				this.entityData = this._originalData.Clone() as AssignmentBase.EntityData;

@@ -555,8 +555,7 @@ namespace EvlaVio.Entities
 		{
 			((System.ComponentModel.IEditableObject)this).CancelEdit();
 			// After cancelling any open edit the data is replaced by a clone of the AcceptChanges
-			// snapshot; with no snapshot entityData is left null.
-			entityData = null;
+			// snapshot; with no snapshot entityData is kept.
 			if (_originalData != null)
 				entityData = ((ICloneable)_originalData).Clone() as BusinessBase.BHelper;
 		}

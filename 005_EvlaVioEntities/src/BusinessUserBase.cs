@@ -709,8 +709,7 @@ namespace EvlaVio.Entities
 		{
 			((System.ComponentModel.IEditableObject)this).CancelEdit();
 			// Data is reset to the last AcceptChanges snapshot. If no snapshot exists, entityData
-			// is left null.
-			entityData = null;
+			// is kept.
 			if(this._originalData != null) 
 			    entityData = this._originalData.Clone() as EvlaVio.Entities.BusinessUserBase.i;	   
 		}

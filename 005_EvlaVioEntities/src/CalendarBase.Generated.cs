@@ -724,7 +724,6 @@ namespace EvlaVio.Entities
 			IEditableObject obj = this;
 			obj.CancelEdit();
 
-			entityData = null;
 			if (_originalData != null)
 			{
 				entityData = _originalData.Clone() as CalendarBase.CalendarStruct;

@@ -647,7 +647,6 @@ namespace EvlaVio.Entities
 		public override void CancelChanges()
 		{
 			(this as IEditableObject).CancelEdit();
-			entityData = null;
 			// A clone of the snapshot is restored, not the snapshot itself, so later edits cannot
 			// alter it.
 			if ( _originalData != null )

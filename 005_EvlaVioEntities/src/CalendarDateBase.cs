@@ -806,8 +806,7 @@ namespace EvlaVio.Entities
 			IEditableObject obj = this as IEditableObject;
 			obj.CancelEdit();
 
-			// Without an AcceptChanges snapshot, entityData stays null after this.
-			entityData = null;
+			// Without an AcceptChanges snapshot, entityData keeps its current values.
 			if (_originalData != null)
 			{
 				// A clone is restored so later edits do not alter the saved original.

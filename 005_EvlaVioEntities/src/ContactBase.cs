@@ -1229,8 +1229,7 @@ namespace EvlaVio.Entities
 			self.CancelEdit();
 			// CancelEdit has already restored any snapshot taken by BeginEdit. The data is then
 			// replaced by a clone of the last accepted data. If no data was ever accepted,
-			// entityData is left null, and any later property access fails.
-			entityData = null;
+			// entityData keeps its current values.
             if (_originalData != null)
     			entityData = _originalData.Clone() as Data;
 		}

@@ -734,9 +734,7 @@ public abstract partial class DocumentBase :
 	{
 		((IEditableObject)this).CancelEdit();	
 
-		// With no accepted snapshot the entity is left with null data, and property reads after
-		// that throw.
-		this.entityData = null;
+		// With no accepted snapshot the entity keeps its current data.
 		if (this._originalData != null)
 		{
 			// Clones the snapshot, so later edits do not touch the original values.

@@ -722,9 +722,8 @@ namespace EvlaVio.Entities
 		public override void CancelChanges()
 		{
 			(this as System.ComponentModel.IEditableObject).CancelEdit();
-			// When AcceptChanges has never run, no snapshot exists and entityData is left null
+			// When AcceptChanges has never run, no snapshot exists and entityData is kept
 			// here.
-			entityData = null;
 			if(_originalData != null)
 			{
 				// A clone is used so that later edits do not change the snapshot itself.

@@ -709,9 +709,7 @@ namespace EvlaVio.Entities
 		public override void CancelChanges()
 		{
 			((IEditableObject)this).CancelEdit();
-			// The values are cleared before restoring. If AcceptChanges never ran, entityData
-			// stays null and the next property read throws.
-			this.entityData = null;
+			// If AcceptChanges never ran, entityData keeps its current values.
 			
 			// copy back the original...
 			if (this._originalData != null)

@@ -836,8 +836,7 @@ namespace EvlaVio.Entities
 		public override void CancelChanges()
 		{
 			((IEditableObject)this).CancelEdit();
-			// When AcceptChanges has never run there is no snapshot, and entityData is left null.
-			this.entityData = null;
+			// When AcceptChanges has never run there is no snapshot, and entityData is kept.
 			// The snapshot is cloned, so later edits do not change the accepted values.
 			if(this._originalData != null) this.entityData = this._originalData.Clone() as ExpenseBase.EntityData;
 		}		

@@ -797,9 +797,7 @@ namespace EvlaVio.Entities
 			// restored values.
 			IEditableObject editable = (IEditableObject) this;
 			editable.CancelEdit();
-			// If AcceptChanges was never called, entityData stays null and every property getter
-			// afterwards throws NullReferenceException.
-			entityData = null;
+			// If AcceptChanges was never called, entityData keeps its current values.
 			if (_originalData != null)
 				entityData = _originalData.Clone() as ExpenseRecurrenceBase.ExpenseRecurrenceBaseData;
 		}

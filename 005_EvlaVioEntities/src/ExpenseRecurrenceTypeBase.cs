@@ -586,8 +586,7 @@ namespace EvlaVio.Entities
 			IEditableObject obj = this as IEditableObject;
 			obj.CancelEdit();
 			
-			// Left null when AcceptChanges was never called, after which property access throws.
-			this.entityData = null;
+			// Kept as it is when AcceptChanges was never called.
 			if (this._originalData != null)
 				this.entityData = _originalData.Clone() as EntityData;
 		}

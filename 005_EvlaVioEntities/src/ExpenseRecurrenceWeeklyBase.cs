@@ -674,8 +674,8 @@ namespace EvlaVio.Entities
 
 		/// <summary>
 		/// Rolls back any open binding edit first, then replaces the data with a clone of the
-		/// snapshot from AcceptChanges. Without that snapshot, entityData stays null and any later
-		/// property access throws.
+		/// snapshot from AcceptChanges. Without that snapshot, entityData keeps its current
+		/// values.
 		/// </summary>
 		public override void CancelChanges()
 		{
@@ -683,7 +683,6 @@ namespace EvlaVio.Entities
 			((IEditableObject)this).CancelEdit();
 
 			// DATA
-			this.entityData = null;
 
 			// restore the original
 			if ( _originalData != null )

@@ -691,7 +691,6 @@ namespace EvlaVio.Entities
 	        ((IEditableObject)this).CancelEdit();
 	        // The CancelEdit call first ends any open edit and drops its backup, and only then is
 	        // the live data replaced.
-	        entityData = null;
 	        if (_originalData != null)
 	        {
                 // The snapshot is cloned rather than shared, so later edits cannot alter what the

@@ -465,9 +465,7 @@ namespace EvlaVio.Entities
 			public override void CancelChanges()
 			{
 				(this as IEditableObject).CancelEdit();
-				// If AcceptChanges has never run, _originalData is null and entityData stays null.
-				// Any property access after that throws.
-				entityData=null;
+				// If AcceptChanges has never run, _originalData is null and entityData is kept.
 				
 				//Reload data into the inner datastore
 				if (_originalData != null)

@@ -538,9 +538,7 @@ namespace EvlaVio.Entities
 		public override void CancelChanges()
 		{
 			((IEditableObject)this).CancelEdit();
-            // entityData stays null if AcceptChanges has never run, so property reads after this
-            // would throw.
-            entityData = null;
+            // entityData keeps its current values if AcceptChanges has never run.
 			if (this._originalData != null)
 			{
 				// A clone is restored so that later edits do not change the accepted snapshot.

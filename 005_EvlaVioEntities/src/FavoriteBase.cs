@@ -665,9 +665,8 @@ namespace EvlaVio.Entities
 		public override void CancelChanges()
 		{
 			((IEditableObject)this).CancelEdit();
-			// If there are no original values (AcceptChanges never called), the data is left null
-			// and any later property access fails.
-			this.entityData = null;
+			// If there are no original values (AcceptChanges never called), the current data is
+			// kept.
 			if(this._originalData!=null)
 				this.entityData = _originalData.Clone() as FavoriteEntityData;
 		}

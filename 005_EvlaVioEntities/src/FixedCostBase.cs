@@ -709,7 +709,6 @@ namespace EvlaVio.Entities
 			obj.CancelEdit();
 			
 			// this will reset the property values to the original data.
-			this.entityData = null;
 			
 			if (_originalData != null)
 			{

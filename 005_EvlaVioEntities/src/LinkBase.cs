@@ -490,9 +490,7 @@ namespace EvlaVio.Entities
 			editable.CancelEdit();
 	
 			// revert to original
-			entityData = null;
-			// With no accepted original, entityData is left null and later property reads will
-			// throw.
+			// With no accepted original, entityData keeps its current values.
 			if (_originalData != null)
 			{
 				entityData = _originalData.Clone() as LinkBaseData;

@@ -523,8 +523,7 @@ namespace EvlaVio.Entities
 		public override void CancelChanges()
 		{
 			((IEditableObject) this).CancelEdit();
-			// If no snapshot exists, entityData is left null, and later property access throws.
-			this.entityData = null;
+			// If no snapshot exists, entityData keeps its current values.
 			
 			// perform a deep copy 
 			if(_originalData != null)

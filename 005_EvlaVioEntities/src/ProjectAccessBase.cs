@@ -1295,10 +1295,8 @@ namespace EvlaVio.Entities
 		{
 			// Roll back changes to this object only--we can't affect other objects since we don't have references to them.
 			((IEditableObject)this).CancelEdit();
-			// entityData is set to null before the restore, so if no original data was ever
-			// captured by AcceptChanges the entity is left with no data and any property access
-			// afterwards throws.
-			entityData = null;
+			// If no original data was ever captured by AcceptChanges the entity keeps its current
+			// data.
 			if (this._originalData != null)
 			{
 				// A clone of the original snapshot is used so that later edits to entityData

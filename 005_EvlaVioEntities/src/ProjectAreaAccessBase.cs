@@ -820,9 +820,8 @@ namespace EvlaVio.Entities
 		public override void CancelChanges()
 		{
 		    ((System.ComponentModel.IEditableObject)this).CancelEdit();
-		    // With no original snapshot, as before AcceptChanges, the entity is left with null
-		    // data and later property reads will fail.
-		    entityData = null;
+		    // With no original snapshot, as before AcceptChanges, the entity keeps its current
+		    // data.
 		    if( _originalData != null )
 		    {
 		        entityData = _originalData.Clone() as ProjectAreaAccessEntityData; 

@@ -498,8 +498,7 @@ namespace EvlaVio.Entities
 		{
 			IEditableObject obj = (IEditableObject)this;
 			obj.CancelEdit();
-			// If AcceptChanges has never run, entityData stays null after this.
-			entityData = null;
+			// If AcceptChanges has never run, entityData keeps its current values.
 			if (_originalData != null)
 			{
 				entityData = _originalData.Clone() as ProjectAreaEntityData;				

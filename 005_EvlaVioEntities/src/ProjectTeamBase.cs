@@ -702,9 +702,7 @@ namespace EvlaVio.Entities
 		{
 			IEditableObject iEditable = this as IEditableObject;
 			iEditable.CancelEdit();
-			// With no accepted snapshot, entityData is left null and any later property access
-			// throws. With one, a copy is used so further edits do not alter the snapshot.
-			entityData = null;
+			// With no accepted snapshot, entityData keeps its current values. With one, a copy is used so further edits do not alter the snapshot.
 			if (_originalData != null)
 			{
 				entityData = _originalData.Clone() as ar;

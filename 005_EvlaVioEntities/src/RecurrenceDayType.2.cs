@@ -626,8 +626,7 @@ namespace EvlaVio.Entities
 			// AcceptChanges snapshot.
 			IEditableObject entity = this as IEditableObject;
 			entity.CancelEdit();
-			// When no snapshot exists, entityData stays null after this.
-			entityData = null;
+			// When no snapshot exists, entityData keeps its current values.
 			
 			//Ensure orignal values are reset
 			if (_originalData != null)

@@ -1538,9 +1538,7 @@ namespace EvlaVio.Entities
 			// before the data is replaced.
 			IEditableObject temp = this as IEditableObject;
 			temp.CancelEdit();
-			// The live data is cleared before the original is restored; with no original snapshot
-			// it stays null, and any property read after that throws NullReferenceException.
-			this.entityData = null;
+			// The original is restored; with no original snapshot the live data is kept.
 			if (this._originalData != null)
 			{
 				// A clone is taken so later edits do not change the original snapshot itself.

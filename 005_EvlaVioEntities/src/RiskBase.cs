@@ -1238,10 +1238,7 @@ namespace EvlaVio.Entities
 		public override void CancelChanges()
 		{
 			((IEditableObject)this).CancelEdit();
-			// The current data is nulled before restoring; if no snapshot was ever taken by
-			// AcceptChanges, entityData stays null and any later property read or write throws
-			// NullReferenceException.
-			entityData = null;
+			// If no snapshot was ever taken by AcceptChanges, entityData keeps its current values.
 			if (_originalData != null)
 			{
 				// Restores a clone of the accepted snapshot rather than the snapshot itself, so

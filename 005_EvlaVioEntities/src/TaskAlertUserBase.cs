@@ -505,9 +505,7 @@ namespace EvlaVio.Entities
 			IEditableObject iEdit = this as IEditableObject;					
 			// Drops any pending edit first. Without an open transaction this call does nothing.
 			iEdit.CancelEdit();		// restore the backup data to the current data
-			// If AcceptChanges was never called, entityData stays null here and later property
-			// access will fail.
-			entityData = null;		// null these out in case the following doesn't have a value to put in here
+			// If AcceptChanges was never called, entityData keeps its current values.
 			
 			// the next time one of the property values is changed,
 			// a new backup object will be created by the BeginEdit() method.

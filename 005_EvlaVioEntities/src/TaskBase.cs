@@ -1600,7 +1600,6 @@ namespace EvlaVio.Entities
 			// cancel any outstanding edit
 			((IEditableObject) this).CancelEdit();
 
-			this.entityData = null;
 
 			if (_originalData != null)
 			{

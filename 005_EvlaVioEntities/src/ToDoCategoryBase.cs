@@ -536,9 +536,7 @@ namespace EvlaVio.Entities
 		public override void CancelChanges()
 		{
 			((IEditableObject)this).CancelEdit();
-			// With no original data the entity is left with null data, and later property reads on
-			// it will throw.
-			entityData = null;
+			// With no original data the entity keeps its current data.
 			if ( _originalData != null )
 			{
 				entityData = (bd)this._originalData.Clone();

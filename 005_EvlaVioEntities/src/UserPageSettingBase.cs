@@ -546,9 +546,7 @@ namespace EvlaVio.Entities
 			// get us out of edit mode
 			((IEditableObject)this).CancelEdit();
 			
-			// With no AcceptChanges snapshot, entityData stays null and any later property read
-			// throws.
-			this.entityData = null;
+			// With no AcceptChanges snapshot, entityData keeps its current values.
 			if (this._originalData != null)
 				this.entityData = this._originalData.Clone() as be;
 		}

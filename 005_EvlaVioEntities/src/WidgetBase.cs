@@ -1153,9 +1153,8 @@ namespace EvlaVio.Entities
 		public override void CancelChanges()
 		{
 			((IEditableObject)this).CancelEdit();
-			// If AcceptChanges was never called, there is no original data and entityData stays
-			// null. Every property getter will then fail until new data is set.
-			entityData = null;
+			// If AcceptChanges was never called, there is no original data and entityData keeps
+			// its current values.
 			
 			if (_originalData != null)
 			{

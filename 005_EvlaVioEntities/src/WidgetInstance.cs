@@ -880,9 +880,6 @@ public override void CancelChanges()
 		item.CancelEdit();
 	}
 	
-	// Disregard changes by setting the entityData to null to
-	// allow it to be re-populated with the original data.
-	this.entityData = null;
 	if (this._originalData != null)
 	{
 		// restore the original entityData
