@@ -709,8 +709,10 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool IsPropertyChanged(AssignmentColumn column)
 		{
-			// This compares against the last AcceptChanges snapshot, so it needs _originalData to
-			// be set.
+			if (this._originalData == null)
+				return false;
+			// This compares against the last AcceptChanges snapshot; with none nothing has
+			// changed.
 			switch (column)
 			{
 				case AssignmentColumn.TaskId:
@@ -737,6 +739,8 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool result = false;
 			// Each comparison short-circuits once a difference has been found.
 			result = result || (this.entityData.TaskId != this._originalData.TaskId);

@@ -849,8 +849,10 @@ namespace EvlaVio.Entities
 		/// <returns>True if the property has changed, otherwise false.</returns>
 		public bool IsPropertyChanged(BaselineHeaderColumn column)
 		{
-			// Compares against the values saved by the last AcceptChanges; _originalData must
-			// therefore be set before this is called.
+			if (this._originalData == null)
+				return false;
+			// Compares against the values saved by the last AcceptChanges; with none saved it
+			// reports no change.
 			switch (column)
 			{
 
@@ -881,8 +883,10 @@ namespace EvlaVio.Entities
 		/// <returns>True if object properties have changed, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			// Unlike IsDirty this goes back to false when every field is restored to its saved
-			// value; it also needs AcceptChanges to have run first.
+			// value; before the first AcceptChanges it reports no change.
 			bool result = false;
 			result = result || this.entityData.BaselineHeaderId != this._originalData.BaselineHeaderId;
 			result = result || this.entityData.ProjectId != this._originalData.ProjectId;

@@ -587,11 +587,13 @@ namespace EvlaVio.Entities
 		/// <returns>Returns a bit that determines whether the property has changed.</returns>
 		public bool IsPropertyChanged(BusinessColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch (column)
 			{
 				case BusinessColumn.BusinessId:
-					// _originalData is set only by AcceptChanges; before that first call, this
-					// comparison throws a NullReferenceException.
+					// _originalData is set only by AcceptChanges; before that first call nothing is
+					// reported changed.
 					return entityData.BusinessId != _originalData.BusinessId;
 					
 				case BusinessColumn.ReportLogo:
@@ -612,8 +614,10 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool hasDataChanged = false;
-			// Needs _originalData to be set, as in IsPropertyChanged; each column is compared only
+			// Reports no change without _originalData, as in IsPropertyChanged; each column is compared only
 			// until one differs.
 			hasDataChanged = hasDataChanged || entityData.BusinessId != _originalData.BusinessId;
 			hasDataChanged = hasDataChanged || entityData.ReportLogo != _originalData.ReportLogo;

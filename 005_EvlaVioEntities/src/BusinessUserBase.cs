@@ -736,6 +736,8 @@ namespace EvlaVio.Entities
 		/// <returns>True if the column has been modified.</returns>
 		public bool IsPropertyChanged(BusinessUserColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			// Compares against the AcceptChanges snapshot. Unknown columns report no change.
 			switch (column)
 			{
@@ -755,6 +757,8 @@ namespace EvlaVio.Entities
         /// </summary>
 		public bool HasDataChanged()
 		{          
+		   if (this._originalData == null)
+		   	return false;
 		   bool propertyChanged = false;
 		   
            // Each line short-circuits after the first difference. The result is true if any of the

@@ -444,8 +444,8 @@ namespace EvlaVio.Entities
 			base.AcceptChanges();
 			_originalData = null;
 			// A fresh snapshot is taken after the base class accepts changes. IsPropertyChanged,
-			// HasDataChanged and GetOriginalEntity all compare against this snapshot, and they
-			// have no null check, so the first two throw if AcceptChanges has never run.
+			// HasDataChanged and GetOriginalEntity all compare against this snapshot; the first two
+			// report no change if AcceptChanges has never run.
 			_originalData = entityData.Clone() as CalendarBase.CalendarStruct;
 		}
 		#endregion
@@ -877,6 +877,8 @@ namespace EvlaVio.Entities
 		/// <returns></returns>
 		public bool IsPropertyChanged( CalendarColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch (column)
 			{
 				case CalendarColumn.CalendarId:
@@ -911,6 +913,8 @@ namespace EvlaVio.Entities
 		/// <returns></returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool retVal = false;
 			
 			if( !retVal ) retVal = this.entityData.CalendarId!=_originalData.CalendarId;

@@ -679,8 +679,9 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool IsPropertyChanged(CalendarDataColumn column)
 		{
-			// This requires a prior AcceptChanges, because _originalData is read without a null
-			// check.
+			if (this._originalData == null)
+				return false;
+			// Without a prior AcceptChanges there is no _originalData and nothing has changed.
 			switch ( column )
 			{
 				case CalendarDataColumn.CalendarDataId:
@@ -725,6 +726,8 @@ namespace EvlaVio.Entities
 		#region HasDataChanged Method
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool result = false;
 			// Once result is true, every later line short-circuits.
 			result = result || entityData.CalendarDataId != _originalData.CalendarDataId;

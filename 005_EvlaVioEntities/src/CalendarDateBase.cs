@@ -835,11 +835,13 @@ namespace EvlaVio.Entities
         /// <returns>true if the value has changed from the original, false if it is the same.</returns>
 		public bool IsPropertyChanged(CalendarDateColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch (column)
 			{
 				case EvlaVio.Entities.CalendarDateColumn.Date:
-					// _originalData is null until AcceptChanges runs, and this dereference then
-					// throws.
+					// _originalData is null until AcceptChanges runs, and nothing is reported changed
+					// until then.
 					return (entityData.Date != _originalData.Date);
 				case EvlaVio.Entities.CalendarDateColumn.DayOfYear:
 					return (entityData.DayOfYear != _originalData.DayOfYear);
@@ -861,8 +863,10 @@ namespace EvlaVio.Entities
 		///<returns>if values have changed, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool retVal = false;
-			// Same precondition: AcceptChanges must have run first.
+			// Likewise, nothing has changed before the first AcceptChanges.
 			retVal = retVal || (entityData.Date != _originalData.Date);
 			retVal = retVal || (entityData.DayOfYear != _originalData.DayOfYear);
 			retVal = retVal || (entityData.WeekDay != _originalData.WeekDay);

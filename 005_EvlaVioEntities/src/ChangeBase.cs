@@ -1091,6 +1091,8 @@ namespace EvlaVio.Entities
 		///</returns>
 		public bool IsPropertyChanged(ChangeColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			// Each column is compared with the snapshot from the last AcceptChanges. An unknown
 			// column reports no change.
 			switch (column)
@@ -1144,6 +1146,8 @@ namespace EvlaVio.Entities
 		///</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			// Any single differing field makes the result true. Later checks are skipped once
 			// result is true.
 			bool result = false;

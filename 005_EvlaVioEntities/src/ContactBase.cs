@@ -1257,8 +1257,10 @@ namespace EvlaVio.Entities
 		/// <remarks>This overload is useful for determining if a specific column has changed.</remarks>
 		public bool IsPropertyChanged(ContactColumn column)
 		{
-			// _originalData is set only by AcceptChanges. Before the first AcceptChanges, every
-			// column except an unknown one throws a null reference exception here.
+			if (this._originalData == null)
+				return false;
+			// _originalData is set only by AcceptChanges. Before the first AcceptChanges, no
+			// column is reported changed.
 			switch (column)
 			{
 				case ContactColumn.ContactId:
@@ -1325,8 +1327,9 @@ namespace EvlaVio.Entities
 		/// <returns>Returns true if the entity is dirty.</returns>
 		public bool HasDataChanged()
 		{
-			// This has the same precondition as IsPropertyChanged: AcceptChanges must have run at
-			// least once. The || chain stops evaluating further columns after the first
+			if (this._originalData == null)
+				return false;
+			// As in IsPropertyChanged, nothing has changed before the first AcceptChanges. The || chain stops evaluating further columns after the first
 			// difference.
 			bool hasChanged = false;
 			hasChanged = hasChanged || (entityData.ContactId != _originalData.ContactId);

@@ -33,8 +33,8 @@ public abstract partial class DocumentBase :
 	/// </summary>
 	private DocumentBase.p entityData;
 	/// <summary>
-	/// Snapshot taken by AcceptChanges; IsPropertyChanged and HasDataChanged dereference it, so
-	/// they throw until AcceptChanges has run once.
+	/// Snapshot taken by AcceptChanges; IsPropertyChanged and HasDataChanged compare with it, and
+	/// report no change until AcceptChanges has run once.
 	/// </summary>
 	private DocumentBase.p _originalData;
 	/// <summary>
@@ -762,6 +762,8 @@ public abstract partial class DocumentBase :
 	/// </summary>
 	public bool IsPropertyChanged(DocumentColumn column)
 	{
+		if (this._originalData == null)
+			return false;
 		switch (column)
 		{
 			case DocumentColumn.DocumentId:
@@ -804,8 +806,10 @@ public abstract partial class DocumentBase :
 	/// </summary>
 	public bool HasDataChanged()
 	{
+		if (this._originalData == null)
+			return false;
 		bool changed = false;
-		// Short-circuits once one field differs; requires an accepted snapshot.
+		// Short-circuits once one field differs; with no accepted snapshot nothing has changed.
 		changed = changed || !(this.entityData.DocumentId == this._originalData.DocumentId);
 		changed = changed || this.entityData.BusinessId != this._originalData.BusinessId;
 		changed = changed || !(this.entityData.ProjectId == this._originalData.ProjectId);

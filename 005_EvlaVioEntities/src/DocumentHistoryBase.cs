@@ -756,8 +756,10 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool IsPropertyChanged(EvlaVio.Entities.DocumentHistoryColumn column)
 		{
-			// Requires AcceptChanges to have been called, because the comparison reads
-			// _originalData.
+			if (this._originalData == null)
+				return false;
+			// Before AcceptChanges has been called there is no _originalData to compare, so
+			// nothing has changed.
 			switch(column)
 			{
 				case EvlaVio.Entities.DocumentHistoryColumn.DocumentHistoryId:
@@ -822,7 +824,9 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Requires a snapshot from AcceptChanges. The checks stop at the first differing
+			if (this._originalData == null)
+				return false;
+			// Nothing has changed without a snapshot from AcceptChanges. The checks stop at the first differing
 			// column because of the short-circuit OR.
 			bool hasDataChanged = false;
 			hasDataChanged = hasDataChanged || !entityData.DocumentHistoryId.Equals(_originalData.DocumentHistoryId);

@@ -742,6 +742,8 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool IsPropertyChanged(DocumentLinkColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			// The parameter is already DocumentLinkColumn, so this cast changes nothing.
 			DocumentLinkColumn columnEnum = (DocumentLinkColumn) column;
 			
@@ -753,8 +755,7 @@ namespace EvlaVio.Entities
 			switch (columnEnum)
 			{
 				case DocumentLinkColumn.DocumentLinkId:
-					// Each case compares with the AcceptChanges snapshot and throws if no snapshot
-					// has been taken yet.
+					// Each case compares with the AcceptChanges snapshot.
 					return this.entityData.DocumentLinkId != _originalData.DocumentLinkId;
 				case DocumentLinkColumn.BusinessId:
 					return this.entityData.BusinessId != _originalData.BusinessId;
@@ -784,6 +785,8 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool propertiesChanged = false;
 			
 			// The || short-circuits, so later columns are not compared once one differs.

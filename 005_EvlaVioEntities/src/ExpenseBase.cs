@@ -867,7 +867,10 @@ namespace EvlaVio.Entities
 		/// </returns>	
 		public bool IsPropertyChanged(ExpenseColumn column)
 		{
-			// Compares against the last accepted snapshot, so AcceptChanges must have run first.
+			if (this._originalData == null)
+				return false;
+			// Compares against the last accepted snapshot; before the first AcceptChanges nothing
+			// has changed.
 			// Columns not listed report false.
 			switch(column)		
 			{
@@ -908,10 +911,12 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool retVal = false;
 			// Every column is evaluated with short-circuit OR: once one differs, the remaining
-			// comparisons are skipped. Like IsPropertyChanged, it needs a snapshot from
-			// AcceptChanges.
+			// comparisons are skipped. Like IsPropertyChanged, it reports no change without a
+			// snapshot from AcceptChanges.
 			retVal = retVal || !(this.entityData.ExpenseId == _originalData.ExpenseId);
 			retVal = retVal || !(this.entityData.ProjectId == _originalData.ProjectId);
 			retVal = retVal || !(this.entityData.TaskId == _originalData.TaskId);

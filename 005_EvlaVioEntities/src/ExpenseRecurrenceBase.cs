@@ -820,11 +820,13 @@ namespace EvlaVio.Entities
 		/// <param name="column"><see cref="ExpenseRecurrenceColumn"/> to check for.</param>
 		public bool IsPropertyChanged(ExpenseRecurrenceColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch (column)
 			{
 				case ExpenseRecurrenceColumn.ExpenseRecurrenceId:
 					// These comparisons read _originalData, which is set only by AcceptChanges.
-					// Before that first call they throw NullReferenceException.
+					// Before that first call nothing is reported changed.
 					return (this.entityData.ExpenseRecurrenceId != _originalData.ExpenseRecurrenceId);
 				case ExpenseRecurrenceColumn.ExpenseRecurrenceTypeId:
 					return (this.entityData.ExpenseRecurrenceTypeId != _originalData.ExpenseRecurrenceTypeId);
@@ -856,8 +858,10 @@ namespace EvlaVio.Entities
 		/// <returns>true if there is any difference since the last call to AcceptChanges. Otherwise, false.</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			// The false seed lets each column be added or removed as one line. Like
-			// IsPropertyChanged, this needs AcceptChanges to have run first.
+			// IsPropertyChanged, this reports no change before the first AcceptChanges.
 			return( false
 				 || ( this.entityData.ExpenseRecurrenceId != _originalData.ExpenseRecurrenceId )
 				 || ( this.entityData.ExpenseRecurrenceTypeId != _originalData.ExpenseRecurrenceTypeId )

@@ -32,8 +32,8 @@ namespace EvlaVio.Entities
 		/// </summary>
 		private v entityData;
 		/// <summary>
-		/// Stays null until AcceptChanges runs. IsPropertyChanged and HasDataChanged read it
-		/// without a null check, so they throw on an entity that has never been accepted.
+		/// Stays null until AcceptChanges runs. IsPropertyChanged and HasDataChanged report no
+		/// change on an entity that has never been accepted.
 		/// </summary>
 		private v _originalData;
 		private v backupData;
@@ -559,6 +559,8 @@ namespace EvlaVio.Entities
 		/// <returns>true if the specified column has been modified; otherwise, false.</returns>
 		public bool IsPropertyChanged(ExpenseRecurrenceDailyColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch(column)
 			{
 				case ExpenseRecurrenceDailyColumn.DailyRecurrenceId:
@@ -577,6 +579,8 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool result = false;
 			
 			// The non-short-circuit | evaluates every column; the result is true if any one of

@@ -609,6 +609,8 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public bool IsPropertyChanged(ExpenseRecurrenceMonthlyColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch (column)
 			{
 				case ExpenseRecurrenceMonthlyColumn.MonthlyRecurrenceId:
@@ -633,6 +635,8 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool result = false;
 			// The || stops evaluating once one column differs. Nullable comparison treats null as
 			// equal to null and unequal to any value.

@@ -116,8 +116,8 @@ namespace EvlaVio.Entities
 		/// </summary>
 		private EntityData entityData = new EntityData();
 		/// <summary>
-		/// Snapshot taken by AcceptChanges; null until then, which makes IsPropertyChanged and
-		/// HasDataChanged throw.
+		/// Snapshot taken by AcceptChanges; null until then, when IsPropertyChanged and
+		/// HasDataChanged report no change.
 		/// </summary>
 		private EntityData _originalData;
 		private EntityData backupData = null;
@@ -611,6 +611,8 @@ namespace EvlaVio.Entities
 		/// <returns>Property changed or not</returns>
 		public bool IsPropertyChanged(ExpenseRecurrenceTypeColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			bool propChanged = false;
 			switch(column)
 			{
@@ -636,6 +638,8 @@ namespace EvlaVio.Entities
 		/// <returns>Boolean indicating wheter is dirty or not</returns>
 		public bool HasDataChanged() 
 		{
+			if (this._originalData == null)
+				return false;
 			bool hasDataChanged = false;
 			
 			hasDataChanged |= (this.entityData.ExpenseRecurrenceTypeId != this._originalData.ExpenseRecurrenceTypeId);

@@ -707,8 +707,10 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public bool IsPropertyChanged(ExpenseRecurrenceWeeklyColumn column)
 		{
-			// Needs AcceptChanges to have run first; otherwise _originalData is null and this
-			// throws. Columns not listed here report false.
+			if (this._originalData == null)
+				return false;
+			// Before the first AcceptChanges _originalData is null and nothing has changed.
+			// Columns not listed here report false.
 			switch( column )
 			{
 				case ExpenseRecurrenceWeeklyColumn.WeeklyRecurrenceId:
@@ -742,6 +744,8 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool hasChanged = false;
 			// Every column is checked with no early exit. The entity state is not compared.
 			hasChanged |= ( entityData.WeeklyRecurrenceId != _originalData.WeeklyRecurrenceId );

@@ -728,8 +728,10 @@ namespace EvlaVio.Entities
         /// <returns>true if value changed; false otherwise.</returns>
 	    public bool IsPropertyChanged(ExpenseRecurrenceYearlyColumn column)
 	    {
-	        // This compares against the snapshot from the last AcceptChanges, and _originalData is
-	        // read without a null check, so AcceptChanges must have run first. An unknown column
+	        if (this._originalData == null)
+	        	return false;
+	        // This compares against the snapshot from the last AcceptChanges; before the first
+	        // AcceptChanges nothing has changed. An unknown column
 	        // gives false.
 	        switch (column)
 	        {
@@ -753,7 +755,9 @@ namespace EvlaVio.Entities
         /// </summary>
 	    public bool HasDataChanged()
 	    {
-	        // This requires an AcceptChanges snapshot, as IsPropertyChanged does. The || stops
+	        if (this._originalData == null)
+	        	return false;
+	        // Without an AcceptChanges snapshot nothing has changed, as in IsPropertyChanged. The || stops
 	        // comparing at the first field that differs.
 	        bool changed = false;
 	        // Property YearlyRecurrenceId

@@ -748,7 +748,9 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool IsPropertyChanged(ExpenseTypeColumn column)
 		{
-			// Throws if AcceptChanges has never run, because _originalData is still null.
+			if (this._originalData == null)
+				return false;
+			// Reports no change if AcceptChanges has never run, because _originalData is still null.
 			switch (column)
 			{
 				case ExpenseTypeColumn.ExpenseTypeId:
@@ -776,8 +778,10 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{							
-			// Short-circuit stops at the first difference; like IsPropertyChanged it needs a prior
-			// AcceptChanges.
+			if (this._originalData == null)
+				return false;
+			// Short-circuit stops at the first difference; like IsPropertyChanged it reports no
+			// change before the first AcceptChanges.
 			bool result = false;
 			
 			result = result || this.entityData.ExpenseTypeId != this._originalData.ExpenseTypeId;

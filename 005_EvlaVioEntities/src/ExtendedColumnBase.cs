@@ -500,11 +500,12 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public bool IsPropertyChanged(ExtendedColumnColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch(column)
 			{
 				case ExtendedColumnColumn.ExtendedColumnId:
-					// This requires AcceptChanges to have run first. Without it, _originalData is
-					// null and the comparison throws.
+					// Without a first AcceptChanges, _originalData is null and nothing has changed.
 					return entityData.ExtendedColumnId != _originalData.ExtendedColumnId;
 				case ExtendedColumnColumn.ProjectId:
 					return entityData.ProjectId != _originalData.ProjectId;
@@ -525,6 +526,8 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool retVal = false;
 			
 			retVal = retVal || entityData.ExtendedColumnId != _originalData.ExtendedColumnId;

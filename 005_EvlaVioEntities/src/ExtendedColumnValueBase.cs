@@ -577,11 +577,13 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool IsPropertyChanged(ExtendedColumnValueColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch (column)
 			{
 				case ExtendedColumnValueColumn.Id:
-					// _originalData is null until AcceptChanges runs, so calling this earlier
-					// throws.
+					// _originalData is null until AcceptChanges runs, so nothing has changed
+					// before that.
 					return !(this.entityData.Id == this._originalData.Id);
 				case ExtendedColumnValueColumn.TaskId:
 					return !(this.entityData.TaskId == this._originalData.TaskId);
@@ -600,6 +602,8 @@ namespace EvlaVio.Entities
 		/// <returns>Returns true if any properties have changed.</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool result = false;
 			result = result || !(this.entityData.Id == this._originalData.Id);
 			result = result || !(this.entityData.TaskId == this._originalData.TaskId);

@@ -695,11 +695,12 @@ namespace EvlaVio.Entities
 		///</param>
 		public bool IsPropertyChanged(FavoriteColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch (column)
 			{
 				case FavoriteColumn.FavoriteId:
-					// Needs AcceptChanges to have run; with no original snapshot this throws a
-					// NullReferenceException.
+					// With no original snapshot from AcceptChanges nothing has changed.
 					return (this.entityData.FavoriteId != this._originalData.FavoriteId);
 				case FavoriteColumn.UserId:
 					return (this.entityData.UserId != this._originalData.UserId);
@@ -717,6 +718,8 @@ namespace EvlaVio.Entities
 		///</summary>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool hasChanged = false;
 
 			// check each column for a change

@@ -733,6 +733,8 @@ namespace EvlaVio.Entities
 		/// <returns>True if the current value for the column would be different than the value from the database.</returns>
 		public bool IsPropertyChanged(FixedCostColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch(column)
 			{
 				case FixedCostColumn.FixedCostId:
@@ -772,6 +774,8 @@ namespace EvlaVio.Entities
 		/// <returns>True if at least one column value would be different than the value did database.</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool hasDataChanged = false;	
 			hasDataChanged = hasDataChanged || entityData.FixedCostId != _originalData.FixedCostId;
 			hasDataChanged = hasDataChanged || entityData.ProjectId != _originalData.ProjectId;

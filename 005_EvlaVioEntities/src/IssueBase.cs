@@ -1028,6 +1028,8 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public bool IsPropertyChanged(IssueColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch(column)
 			{
 				case IssueColumn.IssueId:
@@ -1076,6 +1078,8 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{			
+			if (this._originalData == null)
+				return false;
 			bool hasDataChanged = false;
 
 			hasDataChanged = hasDataChanged || (entityData.IssueId != _originalData.IssueId);

@@ -518,11 +518,13 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool IsPropertyChanged(LinkColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch (column)
 			{
 				case LinkColumn.PredId:
-					// Throws when AcceptChanges has not run yet, because _originalData is still
-					// null.
+					// Reports no change when AcceptChanges has not run yet, because _originalData
+					// is still null.
 					return entityData.PredId != _originalData.PredId;
 				case LinkColumn.SuccId:
 					return entityData.SuccId != _originalData.SuccId;
@@ -537,6 +539,8 @@ namespace EvlaVio.Entities
 	
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool retVal = false;
 			// Checks every column, even after one has already differed.
 			retVal |= entityData.PredId != _originalData.PredId;

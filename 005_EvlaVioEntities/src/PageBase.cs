@@ -757,8 +757,10 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public bool IsPropertyChanged(PageColumn column)
 		{
-			// This method compares against the snapshot taken by AcceptChanges, so it expects
-			// AcceptChanges to have run at least once. Columns not listed here report false.
+			if (this._originalData == null)
+				return false;
+			// This method compares against the snapshot taken by AcceptChanges; before the first
+			// AcceptChanges nothing has changed. Columns not listed here report false.
 			switch( column )
 			{
 				case PageColumn.Id:
@@ -805,6 +807,8 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			// The same rule applies as in IsPropertyChanged: the result is true if any single
 			// column differs from the snapshot. Related collections and the user are not compared.
 			bool result = false;

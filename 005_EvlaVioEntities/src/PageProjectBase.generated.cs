@@ -498,8 +498,10 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool IsPropertyChanged(PageProjectColumn column)
 		{
-				// Needs AcceptChanges to have run first; while _originalData is null this throws
-				// NullReferenceException.
+				if (this._originalData == null)
+					return false;
+				// While _originalData is null, before the first AcceptChanges, nothing has
+				// changed.
 				switch (column)
 				{
 					case PageProjectColumn.PageId:
@@ -519,9 +521,11 @@ namespace EvlaVio.Entities
 		/// </returns>		
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool result = false;
 			
-			// Also throws when AcceptChanges has never run; short-circuiting stops at the first
+			// Nothing has changed when AcceptChanges has never run; short-circuiting stops at the first
 			// column that differs.
 			result = result || this.entityData.PageId != this._originalData.PageId;
 			result = result || this.entityData.ProjectId != this._originalData.ProjectId;

@@ -26,8 +26,8 @@ namespace EvlaVio.Entities
 		/// </summary>
 		private PriorityTypeBaseData entityData;
 		/// <summary>
-		/// Snapshot taken by AcceptChanges; IsPropertyChanged and HasDataChanged read it without a
-		/// null check, so they throw until AcceptChanges has run once.
+		/// Snapshot taken by AcceptChanges; IsPropertyChanged and HasDataChanged report no change
+		/// until AcceptChanges has run once.
 		/// </summary>
 		private PriorityTypeBaseData _originalData;
 		/// <summary>
@@ -559,10 +559,12 @@ namespace EvlaVio.Entities
 		///<returns>Property Value</returns>
 		public bool IsPropertyChanged(PriorityTypeColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch(column)
 			{
 				case PriorityTypeColumn.PriorityTypeId:
-					// Throws NullReferenceException if AcceptChanges has never been called.
+					// Nothing has changed if AcceptChanges has never been called.
 					return (entityData.PriorityTypeId != this._originalData.PriorityTypeId);
 				case PriorityTypeColumn.Name:
 					return (entityData.Name != this._originalData.Name);
@@ -578,6 +580,8 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool retVal = false;
 			retVal = (entityData.PriorityTypeId != _originalData.PriorityTypeId);
 			retVal = retVal || (entityData.Name != _originalData.Name);

@@ -1331,11 +1331,13 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool IsPropertyChanged(ProjectAccessColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch (column)
 			{
 				case ProjectAccessColumn.UserId:
-					// _originalData is only set by AcceptChanges, so calling this before the first
-					// AcceptChanges throws a NullReferenceException.
+					// _originalData is only set by AcceptChanges, so before the first AcceptChanges
+					// nothing has changed.
 					return entityData.UserId != _originalData.UserId;
 				case ProjectAccessColumn.Projectid:
 					return entityData.Projectid != _originalData.Projectid;
@@ -1388,8 +1390,9 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this requires _originalData to exist, so AcceptChanges must
-			// have run at least once. Once a difference is found, the || operator skips the
+			if (this._originalData == null)
+				return false;
+			// Like IsPropertyChanged, this reports no change until AcceptChanges has run. Once a difference is found, the || operator skips the
 			// comparisons that follow.
 			bool result = false;
 			result = result || (entityData.UserId != _originalData.UserId);

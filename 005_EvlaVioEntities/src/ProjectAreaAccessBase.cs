@@ -850,6 +850,8 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public bool IsPropertyChanged(ProjectAreaAccessColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch (column)
 			{
 				case ProjectAreaAccessColumn.BusinessId:
@@ -875,6 +877,8 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool _changed=false;
 			_changed = _changed || !(this.entityData.BusinessId == _originalData.BusinessId);
 			_changed = _changed || !(this.entityData.ProjectAreaId == _originalData.ProjectAreaId);

@@ -525,6 +525,8 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool IsPropertyChanged(ProjectAreaColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch (column)
 			{
 				case ProjectAreaColumn.ProjectAreaId:
@@ -546,6 +548,8 @@ namespace EvlaVio.Entities
 		/// </value>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool retVal = false;
 			retVal = retVal || this.entityData.ProjectAreaId != this._originalData.ProjectAreaId;
 			retVal = retVal || this.entityData.Name != this._originalData.Name;

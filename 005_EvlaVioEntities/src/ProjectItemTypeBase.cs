@@ -563,6 +563,8 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public bool IsPropertyChanged(ProjectItemTypeColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			
 			// Reads _originalData directly, so this fails before AcceptChanges has ever been
 			// called.
@@ -586,9 +588,11 @@ namespace EvlaVio.Entities
         /// <returns>A value of <c>true</c> if this entity has been modified; otherwise, <c>false</c>.</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool result = false;
-			// Short-circuits after the first difference; same null precondition as
-			// IsPropertyChanged.
+			// Short-circuits after the first difference; with no accepted snapshot nothing has
+			// changed, as in IsPropertyChanged.
 			result = result || (entityData.ProjectItemId != _originalData.ProjectItemId);
 			result = result || (entityData.Name != _originalData.Name);
 			result = result || (entityData.Description != _originalData.Description);

@@ -731,11 +731,13 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool IsPropertyChanged(ProjectTeamColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch (column)
 			{
 				case ProjectTeamColumn.ProjectId:
-					// _originalData is set only by AcceptChanges; before that it is null and these
-					// comparisons throw.
+					// _originalData is set only by AcceptChanges; before that it is null and nothing
+					// has changed.
 					return !(entityData.ProjectId == _originalData.ProjectId);
 				case ProjectTeamColumn.ResourceId:
 					return !(entityData.ResourceId == _originalData.ResourceId);
@@ -756,8 +758,10 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool result = false;
-			// The same null precondition as IsPropertyChanged applies: call AcceptChanges first.
+			// As in IsPropertyChanged, nothing has changed before the first AcceptChanges.
 			result = result || !(entityData.ProjectId == _originalData.ProjectId);
 			result = result || !(entityData.ResourceId == _originalData.ResourceId);
 			result = result || !(entityData.PercentAvailable == _originalData.PercentAvailable);

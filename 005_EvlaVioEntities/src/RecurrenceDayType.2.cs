@@ -584,6 +584,8 @@ namespace EvlaVio.Entities
 		/// <param name="column">The column to test</param>
 		public bool IsPropertyChanged(RecurrenceDayTypeColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch(column)
 			{
 				case RecurrenceDayTypeColumn.RecurrenceDayTypeId:
@@ -605,6 +607,8 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			// All three are evaluated with no short-circuit; the result is true if any field
 			// differs from the AcceptChanges snapshot.
 			bool x = false;

@@ -646,11 +646,12 @@ namespace EvlaVio.Entities
 		/// <returns>True if the column has changed; False otherwise.</returns>
 		public bool IsPropertyChanged(RecurrenceSelectionTypeColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch(column)
 			{
 				case RecurrenceSelectionTypeColumn.RecurrenceSelectionTypeId:
-					// Needs a prior AcceptChanges; while _originalData is null this throws instead
-					// of returning.
+					// Without a prior AcceptChanges _originalData is null and nothing has changed.
 					return !(entityData.RecurrenceSelectionTypeId == _originalData.RecurrenceSelectionTypeId);	
 				case RecurrenceSelectionTypeColumn.Name:
 					return !(entityData.Name == _originalData.Name);	
@@ -668,8 +669,10 @@ namespace EvlaVio.Entities
 		/// <returns>True if any column has changed; False otherwise.</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool retVal = false;
-			// Compares against the last accepted values, so this also throws before the first
+			// Compares against the last accepted values, so nothing has changed before the first
 			// AcceptChanges.
 			retVal = !(entityData.RecurrenceSelectionTypeId == _originalData.RecurrenceSelectionTypeId);			
 			retVal = retVal || !(entityData.Name == _originalData.Name);			

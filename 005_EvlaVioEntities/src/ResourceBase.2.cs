@@ -1564,8 +1564,10 @@ namespace EvlaVio.Entities
 		public void RejectChanges()
 		{
 			// Every assignment goes through the property setters, so each reverted column raises
-			// its change events and may set the state to Changed. This needs AcceptChanges to have
-			// run first, or _originalData is null and the first line throws.
+			// its change events and may set the state to Changed. Before the first AcceptChanges
+			// there is nothing to revert to.
+			if (this._originalData == null)
+				return;
 			this.ResourceId = this._originalData.ResourceId;
 			this.BusinessId = this._originalData.BusinessId;
 			this.UserId = this._originalData.UserId;
@@ -1586,11 +1588,12 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public bool IsPropertyChanged(ResourceColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch (column)
 			{
 				case ResourceColumn.ResourceId:
-					// This needs an original snapshot from AcceptChanges; when _originalData is
-					// null every case except the default throws NullReferenceException.
+					// With no original snapshot from AcceptChanges nothing has changed.
 					return !(this.entityData.ResourceId == this._originalData.ResourceId);
 				case ResourceColumn.BusinessId:
 					return !(this.entityData.BusinessId == this._originalData.BusinessId);
@@ -1628,6 +1631,8 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			// Every column is compared, with no stop at the first difference; this needs a
 			// non-null _originalData just as IsPropertyChanged does.
 			bool hasDataChanged = false;

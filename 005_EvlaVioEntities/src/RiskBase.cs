@@ -1272,8 +1272,10 @@ namespace EvlaVio.Entities
 		/// </returns>		
 		public bool IsPropertyChanged(RiskColumn column)
 		{
-		    // Every case reads _originalData, so this throws NullReferenceException until
-		    // AcceptChanges has run at least once. An unknown column returns false.
+		    if (this._originalData == null)
+		    	return false;
+		    // Every case reads _originalData, so nothing has changed until AcceptChanges has
+		    // run at least once. An unknown column returns false.
 		    switch (column)
 			{
 				case RiskColumn.RiskId:
@@ -1331,7 +1333,9 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public bool HasDataChanged()
 		{
-			// Like IsPropertyChanged, this needs AcceptChanges to have run first, since
+			if (this._originalData == null)
+				return false;
+			// Like IsPropertyChanged, this reports no change before the first AcceptChanges, since
 			// _originalData starts out null. RiskId is compared here even though GetOriginalEntity
 			// does not carry it.
 			bool _hasChanged = false;

@@ -688,8 +688,9 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public bool IsPropertyChanged(StatusTypeColumn column)
 		{
-			// Compares against the last AcceptChanges snapshot, so AcceptChanges must have run at
-			// least once.
+			if (this._originalData == null)
+				return false;
+			// Compares against the last AcceptChanges snapshot; with none, nothing has changed.
 			switch(column)
 			{
 				case StatusTypeColumn.StatusTypeId:
@@ -709,6 +710,8 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool retVal = false;
 
 			// Only the three columns are compared. The child collections and EntityState are not.

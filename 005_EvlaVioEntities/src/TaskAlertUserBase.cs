@@ -539,12 +539,14 @@ namespace EvlaVio.Entities
 		/// <returns>True, if the property has changed</returns>
 		public bool IsPropertyChanged(TaskAlertUserColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			// compare the current data with what we think is the original data (which is stored in a different object)
 			switch (column)
 			{
 				case TaskAlertUserColumn.TaskId: 
-					// Requires AcceptChanges to have run first; otherwise _originalData is null
-					// and this throws.
+					// Before the first AcceptChanges _originalData is null and nothing has
+					// changed.
 					return entityData.TaskId  != _originalData.TaskId;
 				case TaskAlertUserColumn.UserId: 
 					return entityData.UserId  != _originalData.UserId;
@@ -561,6 +563,8 @@ namespace EvlaVio.Entities
 		/// <returns>True, if any property values have changed</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool hasChanged = false;
 			
 			// compare the current data with what we think is the original data (which is stored in a different object)			

@@ -1631,11 +1631,13 @@ namespace EvlaVio.Entities
 		/// <returns>True if the specified Column value has been modified; otherwise false.</returns>
 		public bool IsPropertyChanged(TaskColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch(column)
 			{
 				case TaskColumn.TaskId:
-					// This compares against the snapshot taken by AcceptChanges, so AcceptChanges
-					// must have run before any column is checked. Columns not listed here report
+					// This compares against the snapshot taken by AcceptChanges; before the first
+					// AcceptChanges no column has changed. Columns not listed here report
 					// false.
 					return this.entityData.TaskId != _originalData.TaskId;
 				case TaskColumn.ProjectId:
@@ -1713,6 +1715,8 @@ namespace EvlaVio.Entities
 		/// <returns>True if the data has changed; otherwise false.</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool result = false;
 			// The OR short-circuits, so later columns are not compared once one difference is
 			// found.

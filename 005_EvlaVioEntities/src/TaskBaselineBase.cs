@@ -625,11 +625,13 @@ namespace EvlaVio.Entities
 		/// <returns>Whether the specified column has been changed</returns>
 		public bool IsPropertyChanged(TaskBaselineColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch (column)
 			{
 				case TaskBaselineColumn.BaselineId:
-					// Every comparison in this method reads _originalData, so AcceptChanges must
-					// have run at least once before it is called.
+					// Every comparison in this method reads _originalData, so nothing has changed
+					// before the first AcceptChanges.
 					return (entityData.BaselineId != _originalData.BaselineId);
 				case TaskBaselineColumn.TaskId:
 					return (entityData.TaskId != _originalData.TaskId);
@@ -658,6 +660,8 @@ namespace EvlaVio.Entities
 		/// <returns>whether an object has been changed.</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool result = false;
 			// Each check is ORed into the result, so the first difference decides it. The
 			// remaining comparisons still run but cannot set the result back to false.

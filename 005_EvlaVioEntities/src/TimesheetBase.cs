@@ -1051,6 +1051,8 @@ namespace EvlaVio.Entities
 		/// <returns>True if a given column has been modified, otherwise False.</returns>
 		public bool IsPropertyChanged(TimesheetColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch (column)
 			{
 				case TimesheetColumn.TimesheetId:
@@ -1091,6 +1093,8 @@ namespace EvlaVio.Entities
 		/// <returns>True if the object values differ from its original values.</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool retVal = false;
 			
 			retVal = retVal || (entityData.TimesheetId != this._originalData.TimesheetId);

@@ -942,6 +942,8 @@ namespace EvlaVio.Entities
 		/// <returns>Boolean value to indicate whether changed</returns>
 		public bool IsPropertyChanged(ToDoColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch (column)
 			{
 				case ToDoColumn.ToDoId:
@@ -977,6 +979,8 @@ namespace EvlaVio.Entities
 		/// <returns>Boolean value to indicate whether changed</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool result = false;
 			// A result that is already true makes the remaining comparisons short-circuit; the
 			// value is true if any column differs from the snapshot.

@@ -570,11 +570,12 @@ namespace EvlaVio.Entities
 		/// <returns>Returns True if the column's value has been modified.</returns>
 		public bool IsPropertyChanged(ToDoCategoryColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch( column )
 			{
 				case ToDoCategoryColumn.ToDoCategoryId:
-					// Assumes original data exists. Before AcceptChanges has run, _originalData is
-					// null and this throws.
+					// Before AcceptChanges has run, _originalData is null and nothing has changed.
 					return entityData.ToDoCategoryId != _originalData.ToDoCategoryId;
 				case ToDoCategoryColumn.UserId:
 					return entityData.UserId != _originalData.UserId;
@@ -591,10 +592,11 @@ namespace EvlaVio.Entities
 		///<returns>Returns True if the object has been changed (any properties have been changed).</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool retval = false;
 
-			// Same as IsPropertyChanged: this needs _originalData to be set, or it throws
-			// NullReferenceException.
+			// Same as IsPropertyChanged: without _originalData nothing has changed.
 			retval = retval || (entityData.ToDoCategoryId != _originalData.ToDoCategoryId);			
 			retval = retval || (entityData.UserId != _originalData.UserId);			
 			retval = retval || (entityData.Name != _originalData.Name);			

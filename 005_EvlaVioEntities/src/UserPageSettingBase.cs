@@ -31,7 +31,7 @@ namespace EvlaVio.Entities
 		private be entityData;
 		/// <summary>
 		/// Snapshot taken at AcceptChanges. Stays null until then, so IsPropertyChanged and
-		/// HasDataChanged throw on a never-accepted entity.
+		/// HasDataChanged report no change on a never-accepted entity.
 		/// </summary>
 		private be _originalData;
 		/// <summary>
@@ -569,6 +569,8 @@ namespace EvlaVio.Entities
 		///<returns>Whether or not the Property has been modified via <see cref="UserPageSettingColumn"/></returns>
 		public bool IsPropertyChanged(UserPageSettingColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch (column)
 			{
 				case UserPageSettingColumn.UserId:
@@ -590,6 +592,8 @@ namespace EvlaVio.Entities
 		///<returns>true if the Entity has been modified; false otherwise</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			bool result = false;
 			result = result || (this.entityData.UserId != _originalData.UserId);
 			result = result || (this.entityData.CurrentPageId != _originalData.CurrentPageId);

@@ -1188,6 +1188,8 @@ namespace EvlaVio.Entities
 		/// <returns><c>true</c> if property has changed, otherwise <c>false</c>.</returns>
 		public bool IsPropertyChanged(WidgetColumn column)
 		{
+			if (this._originalData == null)
+				return false;
 			switch(column)
 			{
 				// This comparison reads _originalData, which is set only by AcceptChanges. Before
@@ -1239,6 +1241,8 @@ namespace EvlaVio.Entities
 		/// <returns><c>true</c> if changed, otherwise <c>false</c>.</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return false;
 			// Every column is compared against the snapshot taken at the last AcceptChanges.
 			// Strings compare by value with ==, and nullable ints count null against a number as a
 			// difference.

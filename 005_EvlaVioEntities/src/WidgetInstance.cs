@@ -941,6 +941,8 @@ public override void AcceptChanges()
 /// </remarks> 
 public bool IsPropertyChanged(WidgetInstanceColumn column)
 {
+	if (this._originalData == null)
+		return false;
 	// Each case compares the live value with the value at the last AcceptChanges. Strings are
 	// compared by value with the string operator. A column not listed falls to default and reports
 	// no change.
@@ -1005,6 +1007,8 @@ public bool IsPropertyChanged(WidgetInstanceColumn column)
 /// <returns>True if any property has changed since last load/accept.</returns> 
 public bool HasDataChanged()
 { 
+	if (this._originalData == null)
+		return false;
 	// Short-circuit OR stops comparing at the first differing column. The result is true if any of
 	// the eleven values differs from the accepted snapshot.
 	bool retVal = false; 
