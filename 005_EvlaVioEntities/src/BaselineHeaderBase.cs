@@ -933,9 +933,9 @@ namespace EvlaVio.Entities
 		{	
 			
 			// Nullable fields hash through their text, with empty text when missing, so a missing
-			// date and a missing creator each add a fixed value; a null BaselineName will throw
-			// here.
-			return this.BaselineHeaderId.GetHashCode()^this.ProjectId.GetHashCode()^this.BaselineName.GetHashCode()^this.Number.GetHashCode()^((this.CreatedDate.HasValue? this.CreatedDate.ToString():String.Empty).GetHashCode())^((this.CreatedBy.HasValue? this.CreatedBy.ToString():String.Empty).GetHashCode());
+			// date and a missing creator each add a fixed value; a null BaselineName hashes as empty
+			// text.
+			return this.BaselineHeaderId.GetHashCode()^this.ProjectId.GetHashCode()^(this.BaselineName == null ? String.Empty : this.BaselineName).GetHashCode()^this.Number.GetHashCode()^((this.CreatedDate.HasValue? this.CreatedDate.ToString():String.Empty).GetHashCode())^((this.CreatedBy.HasValue? this.CreatedBy.ToString():String.Empty).GetHashCode());
 		}
 
 		///<summary>

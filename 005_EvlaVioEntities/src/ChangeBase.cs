@@ -1217,16 +1217,16 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// Fields are combined with XOR. Null optional fields hash as the empty string, and
-			// Title and RaisedBy are hashed directly.
+			// Fields are combined with XOR. Null fields, Title and RaisedBy among them, hash as
+			// the empty string.
 			int hash = 0;
 			
 			hash ^= this.ChangeId.GetHashCode();
 			hash ^= this.ProjectId.GetHashCode();
-			hash ^= this.Title.GetHashCode();
+			hash ^= (this.Title == null ? string.Empty : this.Title).GetHashCode();
 			hash ^= ((this.Description == null ? string.Empty : this.Description.ToString()).GetHashCode());
 			hash ^= this.RaisedDate.GetHashCode();
-			hash ^= this.RaisedBy.GetHashCode();
+			hash ^= (this.RaisedBy == null ? string.Empty : this.RaisedBy).GetHashCode();
 			hash ^= (!this.Impact.HasValue ? string.Empty : this.Impact.ToString()).GetHashCode();
 			hash ^= (!this.Priority.HasValue ? string.Empty : this.Priority.ToString()).GetHashCode();
 			hash ^= (!this.DueDate.HasValue ? string.Empty : this.DueDate.ToString()).GetHashCode();

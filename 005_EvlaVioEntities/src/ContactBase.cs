@@ -1401,14 +1401,14 @@ namespace EvlaVio.Entities
 		{
 			// Nullable strings are hashed as empty when null, so a null field and an empty field
 			// hash alike. That is consistent with Equals, which keeps them apart but never
-			// requires different hashes. FirstName and LastName are hashed directly and throw if
-			// either is null. The hash depends on mutable fields, so changing an entity held in a
+			// requires different hashes. A null FirstName or LastName hashes as empty
+			// too. The hash depends on mutable fields, so changing an entity held in a
 			// hash set or used as a dictionary key loses it there.
 			return this.ContactId.GetHashCode()
 ^this.BusinessId.GetHashCode()
 ^(this.UserId.HasValue ? this.UserId.ToString() : String.Empty).GetHashCode()
-^this.FirstName.GetHashCode()
-^this.LastName.GetHashCode()
+^(this.FirstName == null ? String.Empty : this.FirstName).GetHashCode()
+^(this.LastName == null ? String.Empty : this.LastName).GetHashCode()
 ^(Name == null ? string.Empty : Name.ToString()).GetHashCode()
 ^this.ContactType.GetHashCode()
 ^(Email1 == null ? string.Empty : Email1.ToString()).GetHashCode()

@@ -857,8 +857,8 @@ public abstract partial class DocumentBase :
 	public override int GetHashCode()
 	{
 		// Hashes every field, so any setter call changes the hash; do not mutate an entity while
-		// it is a key in a hashed collection. Filename must not be null here.
-		return this.DocumentId.GetHashCode() ^ this.BusinessId.GetHashCode() ^ ( !this.ProjectId.HasValue ? string.Empty : this.ProjectId.ToString() ).GetHashCode() ^ this.Filename.GetHashCode() ^ this.Version.GetHashCode() ^ this.Size.GetHashCode() ^ this.CreatedDate.GetHashCode() ^ ( this.TombstonePath == null ? string.Empty : this.TombstonePath.ToString() ).GetHashCode() ^ ( !this.DocumentLinkId.HasValue ? string.Empty : this.DocumentLinkId.ToString() ).GetHashCode();
+		// it is a key in a hashed collection. A null Filename hashes as an empty one.
+		return this.DocumentId.GetHashCode() ^ this.BusinessId.GetHashCode() ^ ( !this.ProjectId.HasValue ? string.Empty : this.ProjectId.ToString() ).GetHashCode() ^ (this.Filename == null ? string.Empty : this.Filename).GetHashCode() ^ this.Version.GetHashCode() ^ this.Size.GetHashCode() ^ this.CreatedDate.GetHashCode() ^ ( this.TombstonePath == null ? string.Empty : this.TombstonePath.ToString() ).GetHashCode() ^ ( !this.DocumentLinkId.HasValue ? string.Empty : this.DocumentLinkId.ToString() ).GetHashCode();
 	}
 
 	public virtual bool Equals(DocumentBase toObject)

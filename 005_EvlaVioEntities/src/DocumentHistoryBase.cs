@@ -899,7 +899,7 @@ namespace EvlaVio.Entities
 			hashCode = hashCode ^ this.DocumentHistoryId.GetHashCode();
 			hashCode = hashCode ^ this.BusinessId.GetHashCode();
 			hashCode = hashCode ^ this.DocumentId.GetHashCode();
-			hashCode = hashCode ^ this.Filename.GetHashCode();
+			hashCode = hashCode ^ (this.Filename == null ? string.Empty : this.Filename).GetHashCode();
 			hashCode = hashCode ^ this.Version.GetHashCode();
 			hashCode = hashCode ^ this.Size.GetHashCode();
 			hashCode = hashCode ^ this.CreatedDate.GetHashCode();

@@ -851,8 +851,8 @@ namespace EvlaVio.Entities
 			// changes the hash, so do not keep an entity in a hashed collection while editing it.
 			hash = hash ^ DocumentLinkId.GetHashCode();
 			hash = hash ^ BusinessId.GetHashCode();
-			// A null Name throws here, although the setter accepts null.
-			hash = hash ^ Name.GetHashCode();
+			// A null Name hashes as an empty one, as the setter accepts null.
+			hash = hash ^ (Name == null ? string.Empty : Name).GetHashCode();
 			// Null ids hash as the empty string and present ids as their text, so 5 hashes like
 			// "5".
 			hash = hash ^ (ParentId == null ? string.Empty : ParentId.ToString()).GetHashCode();

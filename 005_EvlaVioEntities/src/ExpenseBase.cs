@@ -978,10 +978,10 @@ namespace EvlaVio.Entities
 					ProjectId.GetHashCode() ^ (TaskId.HasValue ? TaskId.ToString() : string.Empty).GetHashCode() ^ 
 					Date.GetHashCode() ^ 
 					Amount.GetHashCode() ^ (ExpenseTypeId.HasValue ? ExpenseTypeId.ToString() : string.Empty).GetHashCode() ^ 
-					Name.GetHashCode() ^ (Description == null ? string.Empty : Description.ToString()).GetHashCode() ^ 
+					(Name == null ? string.Empty : Name).GetHashCode() ^ (Description == null ? string.Empty : Description.ToString()).GetHashCode() ^ 
 					Amortize.GetHashCode() ^ (ExpenseRecurrenceId.HasValue ? ExpenseRecurrenceId.ToString() : string.Empty).GetHashCode() ^ 
 					IsRecurrenceException.GetHashCode() ^ 
-					EnteredBy.GetHashCode());
+					(EnteredBy == null ? string.Empty : EnteredBy).GetHashCode());
 		}
 	
 		/// <summary>

@@ -684,9 +684,9 @@ namespace EvlaVio.Entities
 		public override int GetHashCode()
 		{
 			// Built from mutable fields, so editing an entity held in a hashed set or dictionary
-			// key makes it unfindable. A null Name throws here.
+			// key makes it unfindable. A null Name hashes as an empty one.
 			return 
-			this.ExpenseRecurrenceTypeId.GetHashCode() ^ this.Name.GetHashCode() ^ (this.Description == null ? string.Empty.GetHashCode() : this.Description.GetHashCode());
+			this.ExpenseRecurrenceTypeId.GetHashCode() ^ (this.Name == null ? string.Empty : this.Name).GetHashCode() ^ (this.Description == null ? string.Empty.GetHashCode() : this.Description.GetHashCode());
 		}
 
         /// <summary>

@@ -899,10 +899,10 @@ namespace EvlaVio.Entities
 		/// <returns>A hash code for the current object.</returns>
 		public override int GetHashCode()
 		{
-			// Name is assumed non-null here; a null Name throws, although Description is guarded.
+			// A null Name or Description hashes as an empty one.
 			// For example, Id 5, Reimbursable and Billable both true: the two bool hashes cancel,
 			// leaving 5 xor the Guid and string hashes.
-			return ExpenseTypeId.GetHashCode() ^ BusinessId.GetHashCode() ^ Name.GetHashCode() ^ ((Description == null) ? string.Empty : Description).GetHashCode() ^ Reimbursable.GetHashCode() ^ Billable.GetHashCode();
+			return ExpenseTypeId.GetHashCode() ^ BusinessId.GetHashCode() ^ (Name == null ? string.Empty : Name).GetHashCode() ^ ((Description == null) ? string.Empty : Description).GetHashCode() ^ Reimbursable.GetHashCode() ^ Billable.GetHashCode();
 		}
 
 		/// <summary>

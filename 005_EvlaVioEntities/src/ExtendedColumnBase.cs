@@ -581,12 +581,12 @@ namespace EvlaVio.Entities
 		{
 			// The hash comes from the mutable fields, so it changes when they change. Editing an
 			// entity that sits in a hash-based collection loses it there. A null Name or Type
-			// throws here.
+			// hashes as an empty one.
 			int hashcode = ExtendedColumnId.GetHashCode();
 			
 			hashcode = hashcode ^ ProjectId.GetHashCode();
-			hashcode = hashcode ^ Name.GetHashCode();
-			hashcode = hashcode ^ Type.GetHashCode();
+			hashcode = hashcode ^ (Name == null ? string.Empty : Name).GetHashCode();
+			hashcode = hashcode ^ (Type == null ? string.Empty : Type).GetHashCode();
 			
 			return hashcode;
 		}

@@ -765,12 +765,12 @@ namespace EvlaVio.Entities
 		/// <returns>A hash code for this instance</returns>
 		public override int GetHashCode()
 		{
-			// Throws if Name or Url is null. The hash depends on mutable values, so changing a
+			// A null Name or Url hashes as an empty one. The hash depends on mutable values, so changing a
 			// property while the entity is in a hash set or dictionary hides it there.
 			return this.FavoriteId.GetHashCode() ^
 					this.UserId.GetHashCode() ^
-					this.Name.GetHashCode() ^
-					this.Url.GetHashCode() ;
+					(this.Name == null ? string.Empty : this.Name).GetHashCode() ^
+					(this.Url == null ? string.Empty : this.Url).GetHashCode() ;
 
 		}
 		

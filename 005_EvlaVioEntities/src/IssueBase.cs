@@ -1152,10 +1152,10 @@ namespace EvlaVio.Entities
 		{
 			return this.IssueId.GetHashCode() ^ 
 				this.ProjectId.GetHashCode() ^ 
-				this.Title.GetHashCode() ^ 
+				(this.Title == null ? string.Empty : this.Title).GetHashCode() ^ 
 				(this.Description == null? string.Empty : this.Description.ToString()).GetHashCode() ^ 
 				this.RaisedDate.GetHashCode() ^ 
-				this.RaisedBy.GetHashCode() ^ 
+				(this.RaisedBy == null ? string.Empty : this.RaisedBy).GetHashCode() ^ 
 				(!this.Impact.HasValue? string.Empty : this.Impact.ToString()).GetHashCode() ^ 
 				(!this.Priority.HasValue? string.Empty : this.Priority.ToString()).GetHashCode() ^ 
 				(!this.DueDate.HasValue? string.Empty : this.DueDate.ToString()).GetHashCode() ^ 

@@ -877,7 +877,7 @@ namespace EvlaVio.Entities
 			// that are equal by value hash the same. A null Description hashes like an empty
 			// string.
 			int hash = Id.GetHashCode();
-			hash ^= Title.GetHashCode();
+			hash ^= (Title == null ? string.Empty : Title).GetHashCode();
 			hash ^= (Description == null ? string.Empty : Description.ToString()).GetHashCode();
 			hash ^= UserId.GetHashCode();
 			hash ^= CreatedDate.GetHashCode();

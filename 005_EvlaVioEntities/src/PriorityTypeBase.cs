@@ -626,9 +626,9 @@ namespace EvlaVio.Entities
 		/// <returns>A hash code for the current <see cref="T:System.Object"/>.</returns>
 		public override int GetHashCode()
 		{
-			// This throws if Name is null. The hash uses mutable fields, so it changes when the
+			// A null Name hashes as an empty one. The hash uses mutable fields, so it changes when the
 			// entity is edited.
-			return this.PriorityTypeId.GetHashCode() ^ this.Name.GetHashCode() ^ (this.Description == null ? string.Empty : this.Description.ToString()).GetHashCode();
+			return this.PriorityTypeId.GetHashCode() ^ (this.Name == null ? string.Empty : this.Name).GetHashCode() ^ (this.Description == null ? string.Empty : this.Description.ToString()).GetHashCode();
 		}
 		
 		/// <summary>

@@ -641,11 +641,10 @@ namespace EvlaVio.Entities
 		/// <remarks>The hashcode is composed by XOR-ing the hashcode of all properties.</remarks>
 		public override int GetHashCode()
 		{
-			// Name is hashed without a null check, so a null Name throws; a null Description
-			// hashes the same as an empty one. The value changes whenever the fields change, so a
+			// A null Name or Description hashes the same as an empty one. The value changes whenever the fields change, so a
 			// mutated entity can be lost in a hash set.
 			return this.ProjectItemId.GetHashCode()
-				^ this.Name.GetHashCode()
+				^ (this.Name == null ? string.Empty : this.Name).GetHashCode()
 				^ (this.Description == null ? string.Empty : this.Description.ToString()).GetHashCode();
 		}
 		

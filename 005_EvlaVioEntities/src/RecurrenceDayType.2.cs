@@ -690,11 +690,10 @@ namespace EvlaVio.Entities
 		public override int GetHashCode()
 		{
 			// Uses the same fields as ValueEquals, so equal entities hash equally; a null
-			// Description hashes as an empty string. Name is dereferenced, so a null Name throws
-			// here.
+			// Description or Name hashes as an empty string.
 			return
 				 this.RecurrenceDayTypeId.GetHashCode()^ 
-				 this.Name.GetHashCode()^ 
+				 (this.Name == null ? string.Empty : this.Name).GetHashCode()^ 
 				 (this.Description==null ? string.Empty : this.Description.ToString()).GetHashCode()
 				 ;
 		}

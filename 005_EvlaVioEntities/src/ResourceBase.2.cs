@@ -1708,10 +1708,10 @@ namespace EvlaVio.Entities
 		public override int GetHashCode()
 		{
 			// Nullable values are hashed through their string form, with an empty string for null,
-			// so a null and an empty Name give the same hash. Initials is hashed directly, so a
-			// null Initials throws here. The hash uses only columns that ValueEquals also
+			// so a null and an empty Name give the same hash. A null Initials
+			// hashes as an empty one too. The hash uses only columns that ValueEquals also
 			// compares, so values that compare equal hash equally.
-			return   ResourceId.GetHashCode() ^ BusinessId.GetHashCode() ^ (UserId == null ? string.Empty : UserId.ToString()).GetHashCode() ^ Initials.GetHashCode() ^ (Name == null ? string.Empty : Name.ToString()).GetHashCode() ^ (Description == null ? string.Empty : Description.ToString()).GetHashCode() ^ IsActive.GetHashCode() ^ (StandardRate == null ? string.Empty : StandardRate.ToString()).GetHashCode() ^ (!StandardRateFormat.HasValue ? string.Empty : StandardRateFormat.Value.ToString()).GetHashCode() ^ (OvertimeRate == null ? string.Empty : OvertimeRate.ToString()).GetHashCode() ^ (!OvertimeRateFormat.HasValue ? string.Empty : OvertimeRateFormat.Value.ToString()).GetHashCode() ^ (CostPerUse == null ? string.Empty : CostPerUse.ToString()).GetHashCode() ^ (!Type.HasValue ? string.Empty : Type.Value.ToString()).GetHashCode();
+			return   ResourceId.GetHashCode() ^ BusinessId.GetHashCode() ^ (UserId == null ? string.Empty : UserId.ToString()).GetHashCode() ^ (Initials == null ? string.Empty : Initials).GetHashCode() ^ (Name == null ? string.Empty : Name.ToString()).GetHashCode() ^ (Description == null ? string.Empty : Description.ToString()).GetHashCode() ^ IsActive.GetHashCode() ^ (StandardRate == null ? string.Empty : StandardRate.ToString()).GetHashCode() ^ (!StandardRateFormat.HasValue ? string.Empty : StandardRateFormat.Value.ToString()).GetHashCode() ^ (OvertimeRate == null ? string.Empty : OvertimeRate.ToString()).GetHashCode() ^ (!OvertimeRateFormat.HasValue ? string.Empty : OvertimeRateFormat.Value.ToString()).GetHashCode() ^ (CostPerUse == null ? string.Empty : CostPerUse.ToString()).GetHashCode() ^ (!Type.HasValue ? string.Empty : Type.Value.ToString()).GetHashCode();
 		}
 		
 		

@@ -1409,16 +1409,15 @@ namespace EvlaVio.Entities
 		/// <returns>The hash code for the dataItem.</returns>
 		public override int GetHashCode()
 		{
-			// Title and RaisedBy are hashed directly, so a null in either throws
-			// NullReferenceException; the nullable columns hash as an empty string when null.
+			// Title, RaisedBy and the nullable columns hash as an empty string when null.
 			// Because the hash covers every column, changing a property changes the hash of an
 			// entity held in a hashed collection.
 			return RiskId.GetHashCode() ^
 				 ProjectId.GetHashCode() ^
-				 Title.GetHashCode() ^
+				 (Title == null ? String.Empty : Title).GetHashCode() ^
 				 (Description == null ? String.Empty : Description.ToString()).GetHashCode() ^
 				 RaisedDate.GetHashCode() ^
-				 RaisedBy.GetHashCode() ^
+				 (RaisedBy == null ? String.Empty : RaisedBy).GetHashCode() ^
 				 (PreventativeAction == null ? String.Empty : PreventativeAction.ToString()).GetHashCode() ^
 				 (ContingencyAction == null ? String.Empty : ContingencyAction.ToString()).GetHashCode() ^
 				 ((Likelihood == null) ? String.Empty : Likelihood.ToString()).GetHashCode() ^

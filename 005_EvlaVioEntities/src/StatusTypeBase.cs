@@ -761,8 +761,8 @@ namespace EvlaVio.Entities
 		public override int GetHashCode()
 		{
 			// The three columns are combined with XOR, and a null Description hashes like an empty
-			// string. The result changes whenever a column changes, and Name must not be null.
-			return this.StatusTypeId.GetHashCode() ^ this.Name.GetHashCode() ^ (this.Description == null ? string.Empty : this.Description.ToString()).GetHashCode();	
+			// string. The result changes whenever a column changes; a null Name hashes as empty too.
+			return this.StatusTypeId.GetHashCode() ^ (this.Name == null ? string.Empty : this.Name).GetHashCode() ^ (this.Description == null ? string.Empty : this.Description.ToString()).GetHashCode();	
 		}
 
 		/// <summary>

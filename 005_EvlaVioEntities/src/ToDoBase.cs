@@ -1031,7 +1031,7 @@ namespace EvlaVio.Entities
 
 			^ (this.ToDoCategoryId != null ? this.ToDoCategoryId.ToString() : string.Empty).GetHashCode() 
 
-			^ this.Name.GetHashCode() 
+			^ (this.Name == null ? string.Empty : this.Name).GetHashCode() 
 
 			^ (this.DueDate != null ? this.DueDate.ToString() : string.Empty).GetHashCode() 
 

@@ -691,10 +691,10 @@ namespace EvlaVio.Entities
 		/// </returns>
 		public override int GetHashCode()
 		{
-			// Calls Name.GetHashCode, which throws when Name is null. The hash depends on fields
+			// A null Name hashes as an empty one. The hash depends on fields
 			// that can change, so an entity that changes while in a hashed set can no longer be
 			// found there.
-			return ToDoCategoryId.GetHashCode()^UserId.GetHashCode()^Name.GetHashCode();
+			return ToDoCategoryId.GetHashCode()^UserId.GetHashCode()^(Name == null ? string.Empty : Name).GetHashCode();
 		}
 		#endregion GetHashCode
 		

@@ -1449,15 +1449,15 @@ namespace EvlaVio.Entities
 			// This hashes the same columns that ValueEquals compares. Nullable columns hash an
 			// empty string when null, so null and an empty DefaultState hash alike.
 			return	Id.GetHashCode() ^
-			Name.GetHashCode() ^
-			Url.GetHashCode() ^
-			Description.GetHashCode() ^
+			(Name == null ? string.Empty : Name).GetHashCode() ^
+			(Url == null ? string.Empty : Url).GetHashCode() ^
+			(Description == null ? string.Empty : Description).GetHashCode() ^
 			CreatedDate.GetHashCode() ^
 			LastUpdate.GetHashCode() ^
 			VersionNo.GetHashCode() ^
 			IsDefault.GetHashCode() ^
 			(DefaultState == null ? string.Empty : DefaultState.ToString()).GetHashCode() ^
-			Icon.GetHashCode() ^
+			(Icon == null ? string.Empty : Icon).GetHashCode() ^
 			OrderNo.GetHashCode() ^
 			IsPortfolio.GetHashCode() ^
 			IsProject.GetHashCode() ^

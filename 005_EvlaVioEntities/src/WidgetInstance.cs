@@ -1099,8 +1099,8 @@ public override int GetHashCode()
 		this.ColumnNo.GetHashCode() ^ 
 		this.OrderNo.GetHashCode() ^ 
 		this.Expanded.GetHashCode() ^ 
-		this.Title.GetHashCode() ^ 
-		this.State.GetHashCode() ^ 
+		(this.Title == null ? string.Empty : this.Title).GetHashCode() ^ 
+		(this.State == null ? string.Empty : this.State).GetHashCode() ^ 
 		this.CreatedDate.GetHashCode() ^ 
 		this.LastUpdate.GetHashCode() ^ 
 		this.VersionNo.GetHashCode();
