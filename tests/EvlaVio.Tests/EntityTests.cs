@@ -50,6 +50,8 @@ namespace EvlaVio.Tests
             tasks.Sort("Id");
 
             Assert.Equal(new[] { 1, 2 }, new[] { tasks[0].Id, tasks[1].Id });
+            // A comparer made without a column orders by the first one, TaskId.
+            Assert.True(new TaskComparer().Compare(tasks[0], tasks[1]) > 0);
         }
 
         [Fact]
@@ -57,6 +59,10 @@ namespace EvlaVio.Tests
         {
             var task = new Task { Name = "Design" };
             Assert.True(task.IsNew);
+            // Before the first AcceptChanges nothing has changed and nothing is cancelled.
+            Assert.False(task.HasDataChanged());
+            task.CancelChanges();
+            Assert.Equal("Design", task.Name);
             task.AcceptChanges();
             Assert.False(task.IsDirty);
 
@@ -94,6 +100,8 @@ namespace EvlaVio.Tests
             Assert.Equal("Design", copy.Name);
             Assert.NotSame(design.AssignmentCollection[0], copy.AssignmentCollection[0]);
             Assert.Equal(7, copy.AssignmentCollection[0].ResourceId);
+            design.Name = null;
+            Assert.Null(EntityHelper.Clone(design).Name);
         }
     }
 }
