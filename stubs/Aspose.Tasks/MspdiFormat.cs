@@ -1,5 +1,5 @@
 // Stand-in for Aspose.Tasks, which no package registry serves; written from the calls in
-// 002_ValviToAsposeService (DesktopAsposeProject.cs and the using lines of AsposeService.cs).
+// ValviTo.AsposeService (DesktopAsposeProject.cs and the using lines of AsposeService.cs).
 using System;
 using System.Globalization;
 using System.Text.RegularExpressions;

@@ -1,5 +1,5 @@
 // Stand-in for Aspose.Tasks, which no package registry serves; written from the calls in
-// 002_ValviToAsposeService (DesktopAsposeProject.cs). Only the members that code uses.
+// ValviTo.AsposeService (DesktopAsposeProject.cs). Only the members that code uses.
 using System;
 using System.Collections.Generic;
 

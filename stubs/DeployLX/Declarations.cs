@@ -1,5 +1,5 @@
 // A stand-in for the rest of the DeployLX licensing library, which can't be had here: bare
-// declarations of the types that the fragment in 004_PMDesktop/src/DeployLX names but does not
+// declarations of the types that the fragment in PMDesktop/src/DeployLX names but does not
 // hold. The fragment calls no member of them, so they have none. LicenseContext is
 // System.ComponentModel's, and StatusCode and IRecordSource are declared in the fragment itself.
 namespace DeployLX.Licensing.v3
