@@ -76,9 +76,9 @@ namespace EvlaVio.Entities
 	public abstract partial class BusinessUserBase : EntityBase, EvlaVio.Entities.IBusinessUser, IEntityId<BusinessUserKey>, System.ComponentModel.IComponent, System.ComponentModel.IEditableObject, System.ICloneable, ICloneableEx
 	{	
 		#region Variable Declarations
-		private EvlaVio.Entities.BusinessUserBase.i entityData;
-		private EvlaVio.Entities.BusinessUserBase.i _originalData;
-		private EvlaVio.Entities.BusinessUserBase.i backupData;		
+		private EvlaVio.Entities.BusinessUserBase.BusinessUserEntityData entityData;
+		private EvlaVio.Entities.BusinessUserBase.BusinessUserEntityData _originalData;
+		private EvlaVio.Entities.BusinessUserBase.BusinessUserEntityData backupData;		
 		private string entityTrackingKey;	
 		
 		[NonSerialized]
@@ -104,7 +104,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public BusinessUserBase()
 		{
-			this.entityData = new BusinessUserBase.i();
+			this.entityData = new BusinessUserBase.BusinessUserEntityData();
 			this.backupData = null;			
 		}
 
@@ -116,7 +116,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public BusinessUserBase(System.Guid _userId, Nullable<System.Guid> _businessId, System.Boolean _isEnabled)
 		{		
-			this.entityData = new BusinessUserBase.i();
+			this.entityData = new BusinessUserBase.BusinessUserEntityData();
 			this.backupData = null;		
 			
 			this.UserId = _userId;
@@ -482,7 +482,7 @@ namespace EvlaVio.Entities
 			{
 				// The backup is a clone of the data holder, so edits made after this point do not
 				// touch it.
-				this.backupData = this.entityData.Clone() as EvlaVio.Entities.BusinessUserBase.i;
+				this.backupData = this.entityData.Clone() as EvlaVio.Entities.BusinessUserBase.BusinessUserEntityData;
 				inTxn = true;
 			}
 		}
@@ -711,7 +711,7 @@ namespace EvlaVio.Entities
 			// Data is reset to the last AcceptChanges snapshot. If no snapshot exists, entityData
 			// is kept.
 			if(this._originalData != null) 
-			    entityData = this._originalData.Clone() as EvlaVio.Entities.BusinessUserBase.i;	   
+			    entityData = this._originalData.Clone() as EvlaVio.Entities.BusinessUserBase.BusinessUserEntityData;	   
 		}
 	
 		/// <summary>
@@ -725,7 +725,7 @@ namespace EvlaVio.Entities
 			// remember original values
 			this._originalData = null;
 			// The snapshot is a clone, so later edits do not alter the original values.
-			this._originalData = this.entityData.Clone() as EvlaVio.Entities.BusinessUserBase.i;	
+			this._originalData = this.entityData.Clone() as EvlaVio.Entities.BusinessUserBase.BusinessUserEntityData;	
 		}
 		
 		#region Properties + Status Related		
@@ -1039,14 +1039,14 @@ namespace EvlaVio.Entities
 		}
 		#endregion
 
-		#region Nested type: i
+		#region Nested type: BusinessUserEntityData
 		
 		/// <summary>
 		/// This type supports the <see cref="BusinessUserBase"/> framework, and is not intended to be used directly from your code.
 		/// </summary>
 		[Serializable]	
 		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		protected internal partial class i : ICloneable, ICloneableEx
+		protected internal partial class BusinessUserEntityData : ICloneable, ICloneableEx
 		{
 			public System.Guid UserId;
 			public System.Guid OriginalUserId;
@@ -1060,7 +1060,7 @@ namespace EvlaVio.Entities
 			/// <summary>
 			/// Initializes a new instance of the <see cref="T:i"/> class.
 			/// </summary>
-			public i()
+			public BusinessUserEntityData()
 			{
 			}					
 			
@@ -1269,7 +1269,7 @@ namespace EvlaVio.Entities
 				set { currentEntityState = value; }
 			}					
 		}
-		#endregion  //end of nested class i
+		#endregion  //end of nested class BusinessUserEntityData
 
 		/// <summary>
 		/// Represents the method that will handle the CancelAddNew event.

@@ -31,16 +31,16 @@ public abstract partial class DocumentBase :
 	/// Current field values; property setters write here and CancelEdit and CancelChanges replace
 	/// this reference wholesale.
 	/// </summary>
-	private DocumentBase.p entityData;
+	private DocumentBase.DocumentEntityData entityData;
 	/// <summary>
 	/// Snapshot taken by AcceptChanges; IsPropertyChanged and HasDataChanged compare with it, and
 	/// report no change until AcceptChanges has run once.
 	/// </summary>
-	private DocumentBase.p _originalData;
+	private DocumentBase.DocumentEntityData _originalData;
 	/// <summary>
 	/// Holds the copy made by BeginEdit and is non-null only while an IEditableObject edit is open.
 	/// </summary>
-	private DocumentBase.p backupData;
+	private DocumentBase.DocumentEntityData backupData;
 	private string entityTrackingKey;
 	[NonSerialized]
 	private TList<Document> parentCollection;
@@ -68,7 +68,7 @@ public abstract partial class DocumentBase :
 	{
 		// Starts from the defaults in p, so a new entity is in the Added state with an empty
 		// Filename and a null TombstonePath.
-		this.entityData = new DocumentBase.p();
+		this.entityData = new DocumentBase.DocumentEntityData();
 		this.backupData = null;
 	}
 		
@@ -78,7 +78,7 @@ public abstract partial class DocumentBase :
 	/// </summary>
 	public DocumentBase(System.Guid _businessId, System.Nullable<System.Int32> _projectId, System.String _filename, System.Int32 _version, System.Int32 _size, System.DateTime _createdDate, System.String _tombstonePath, System.Nullable<System.Int32> _documentLinkId)
 	{
-		this.entityData = new DocumentBase.p();
+		this.entityData = new DocumentBase.DocumentEntityData();
 		this.backupData = null;
 
 		// Assigning through the properties raises the change events and tracking steps for each
@@ -539,7 +539,7 @@ public abstract partial class DocumentBase :
 	/// </summary>
 	[Serializable()]
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	protected internal class p : ICloneable, ICloneableEx
+	protected internal class DocumentEntityData : ICloneable, ICloneableEx
 	{
 		public int DocumentId = 0;
 		public System.Guid BusinessId = System.Guid.Empty;
@@ -738,7 +738,7 @@ public abstract partial class DocumentBase :
 		if (this._originalData != null)
 		{
 			// Clones the snapshot, so later edits do not touch the original values.
-			this.entityData = this._originalData.Clone() as DocumentBase.p;
+			this.entityData = this._originalData.Clone() as DocumentBase.DocumentEntityData;
 		}
 	}
 	#endregion
@@ -751,7 +751,7 @@ public abstract partial class DocumentBase :
 		base.AcceptChanges();
 		// Snapshot is a shallow clone of the current data, taken after the base accepts its state.
 		this._originalData = null;
-		this._originalData = this.entityData.Clone() as DocumentBase.p;
+		this._originalData = this.entityData.Clone() as DocumentBase.DocumentEntityData;
 	}
 
 	#endregion
@@ -1160,7 +1160,7 @@ public abstract partial class DocumentBase :
 		if(inTxn)
 			return;
 		
-		this.backupData = this.entityData.Clone() as DocumentBase.p;
+		this.backupData = this.entityData.Clone() as DocumentBase.DocumentEntityData;
 		inTxn = true;	
 	}
 	

@@ -24,17 +24,17 @@ namespace EvlaVio.Entities
 		/// Holds the current column values. Every property reads and writes here, so replacing this
 		/// reference swaps all values at once.
 		/// </summary>
-		private DocumentHistoryBase.q entityData;
+		private DocumentHistoryBase.DocumentHistoryEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges. It stays null until that first call, and the change
 		/// checks compare against it.
 		/// </summary>
-		private DocumentHistoryBase.q _originalData;
+		private DocumentHistoryBase.DocumentHistoryEntityData _originalData;
 		/// <summary>
 		/// Copy of entityData taken by BeginEdit so that CancelEdit can restore it. It is null
 		/// whenever no edit is open.
 		/// </summary>
-		private DocumentHistoryBase.q backupData;
+		private DocumentHistoryBase.DocumentHistoryEntityData backupData;
 		
 		/// <summary>
 		/// Built lazily from DocumentHistoryId on first read, then cached. A later change to the id
@@ -90,7 +90,7 @@ namespace EvlaVio.Entities
 		{
 			// Only the value holder is created. Its CurrentEntityState starts as Added, and no
 			// backup exists until BeginEdit.
-			entityData = new DocumentHistoryBase.q();			
+			entityData = new DocumentHistoryBase.DocumentHistoryEntityData();			
 			backupData = null;
 		}
 
@@ -102,7 +102,7 @@ namespace EvlaVio.Entities
 			// The values go through the property setters, so change events fire. Equal values are
 			// skipped, for example a zero Version or a Guid.Empty business id, because they match
 			// the defaults.
-			this.entityData = new DocumentHistoryBase.q();
+			this.entityData = new DocumentHistoryBase.DocumentHistoryEntityData();
 			this.backupData = null;
 
 			this.BusinessId = _businessId;
@@ -489,7 +489,7 @@ namespace EvlaVio.Entities
 			{
 				// This is a member clone of the value holder, so the backup does not change when
 				// later property writes change entityData.
-				this.backupData = this.entityData.Clone() as DocumentHistoryBase.q;
+				this.backupData = this.entityData.Clone() as DocumentHistoryBase.DocumentHistoryEntityData;
 				inTxn = true;
 			}
 		}
@@ -727,7 +727,7 @@ namespace EvlaVio.Entities
 			if(_originalData != null)
 			{
 				// A clone is used so that later edits do not change the snapshot itself.
-				this.entityData = this._originalData.Clone() as DocumentHistoryBase.q;
+				this.entityData = this._originalData.Clone() as DocumentHistoryBase.DocumentHistoryEntityData;
 			}
 		}
 
@@ -744,7 +744,7 @@ namespace EvlaVio.Entities
 			// which become the baseline for the change checks.
 			base.AcceptChanges();
 			this._originalData = null;
-			this._originalData = this.entityData.Clone() as DocumentHistoryBase.q;
+			this._originalData = this.entityData.Clone() as DocumentHistoryBase.DocumentHistoryEntityData;
 		}
 
 		/// <summary>
@@ -1158,13 +1158,13 @@ namespace EvlaVio.Entities
 		public delegate void CancelAddNewEventHandler(object sender, System.EventArgs e);
 		#endregion Nested
 		
-		#region q Struct
+		#region DocumentHistoryEntityData Struct
 		/// <summary>
 		/// This nested class is used to encapsulate the property values for DocumentHistory object.
 		/// </summary>
 		[Serializable()]	
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected internal partial class q: ICloneable, ICloneableEx
+		protected internal partial class DocumentHistoryEntityData: ICloneable, ICloneableEx
 		{
 			#region Variable Declarations
 			///<summary>
@@ -1206,7 +1206,7 @@ namespace EvlaVio.Entities
             ///<summary>
 			/// Initializes a new instance of the q class.
             ///</summary>
-			public q() {}
+			public DocumentHistoryEntityData() {}
 			#endregion
 			
 			#region Properties
@@ -1247,6 +1247,6 @@ namespace EvlaVio.Entities
 			
 			#endregion
 		} 
-		#endregion q Struct
+		#endregion DocumentHistoryEntityData Struct
 	} // End of Entity class	
 } // End of namespace

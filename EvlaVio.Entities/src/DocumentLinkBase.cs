@@ -31,17 +31,17 @@ namespace EvlaVio.Entities
 		/// <summary>
 		/// Internal variable which holds the data for the entity columns
 		/// </summary>		
-		private r entityData;
+		private DocumentLinkEntityData entityData;
 		/// <summary>
 		/// Snapshot of the column values taken by AcceptChanges. It stays null until AcceptChanges
 		/// runs, so IsPropertyChanged and HasDataChanged dereference a null snapshot before then.
 		/// </summary>
-		private r _originalData;
+		private DocumentLinkEntityData _originalData;
 		/// <summary>
 		/// Holds the values copied when a bound edit starts. CancelEdit puts them back, and the
 		/// field is non-null only while inTxn is true.
 		/// </summary>
-		private r backupData;
+		private DocumentLinkEntityData backupData;
 
 		/// <summary>
 		/// Built lazily from DocumentLinkId on first read, so it keeps that first value even if
@@ -76,7 +76,7 @@ namespace EvlaVio.Entities
 		{
 			// The column values start from the defaults in r: zero id, empty Guid, empty Name,
 			// null ParentId and ProjectId, and all flags false.
-			this.entityData = new r();
+			this.entityData = new DocumentLinkEntityData();
 			// A null backup means no bound edit is open.
 			this.backupData = null;
 		}
@@ -86,7 +86,7 @@ namespace EvlaVio.Entities
 		///</summary>
 		public DocumentLinkBase(System.Guid _businessId, string _name, System.Nullable<int> _parentId, System.Nullable<int> _projectId, bool _projectRootFolder, bool _recycleBinFolder, bool _isProjectFolder)
 		{
-			this.entityData = new r();
+			this.entityData = new DocumentLinkEntityData();
 			this.backupData = null;
 			// These assignments go through the property setters. Each one that differs from the
 			// default raises ColumnChanging and ColumnChanged and moves an Unchanged state to
@@ -462,7 +462,7 @@ namespace EvlaVio.Entities
 			{
 				// The backup is a full copy of r, related entities included, so CancelEdit can
 				// swap it back whole.
-				this.backupData = this.entityData.Clone() as r;
+				this.backupData = this.entityData.Clone() as DocumentLinkEntityData;
 				
 				this.inTxn = true;
 			}
@@ -716,7 +716,7 @@ namespace EvlaVio.Entities
 			{
 				// The snapshot is cloned, not assigned, so later edits never change the original
 				// values.
-				this.entityData = _originalData.Clone() as r;
+				this.entityData = _originalData.Clone() as DocumentLinkEntityData;
 			}
 		}
 
@@ -730,7 +730,7 @@ namespace EvlaVio.Entities
 			base.AcceptChanges();
 			
 			this._originalData = null;
-			this._originalData = entityData.Clone() as r;
+			this._originalData = entityData.Clone() as DocumentLinkEntityData;
 		}
 
 		/// <summary>
@@ -1105,7 +1105,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		[Serializable]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected internal class r : System.ICloneable
+		protected internal class DocumentLinkEntityData : System.ICloneable
 		, ICloneableEx
 		{
 			#region Private Variables
@@ -1203,7 +1203,7 @@ namespace EvlaVio.Entities
 				if (existingCopies == null)
 					existingCopies = new Hashtable();
 				
-				r newInstance = new r();
+				DocumentLinkEntityData newInstance = new DocumentLinkEntityData();
 
 				newInstance.DocumentLinkId = DocumentLinkId;
 				newInstance.BusinessId = BusinessId;

@@ -84,7 +84,7 @@ namespace EvlaVio.Entities
 			set { entityData.UserPageSetting = value; }
 		}
 
-		protected internal partial class i
+		protected internal partial class BusinessUserEntityData
 		{
 			public object Clone()
 			{
@@ -281,7 +281,7 @@ namespace EvlaVio.Entities
 			set { entityData.DocumentIdSource = value; }
 		}
 
-		protected internal partial class q
+		protected internal partial class DocumentHistoryEntityData
 		{
 			public object Clone()
 			{
@@ -386,7 +386,7 @@ namespace EvlaVio.Entities
 			return new ExpenseRecurrenceMonthlyComparer().Compare(this as ExpenseRecurrenceMonthly, obj as ExpenseRecurrenceMonthly);
 		}
 
-		protected internal partial class w
+		protected internal partial class ExpenseRecurrenceMonthlyEntityData
 		{
 			public object Clone()
 			{
@@ -416,7 +416,7 @@ namespace EvlaVio.Entities
 			set { entityData.RecurrenceSelectionTypeIdSource = value; }
 		}
 
-		protected internal partial class ab
+		protected internal partial class ExpenseRecurrenceYearlyEntityData
 		{
 			public object Clone()
 			{
@@ -776,7 +776,7 @@ namespace EvlaVio.Entities
 			return new ProjectComparer().Compare(this as Project, obj as Project);
 		}
 
-		protected internal partial class ap
+		protected internal partial class ProjectEntityData
 		{
 			public object Clone()
 			{
@@ -834,7 +834,7 @@ namespace EvlaVio.Entities
 			return new ProjectTeamComparer().Compare(this as ProjectTeam, obj as ProjectTeam);
 		}
 
-		protected internal partial class ar
+		protected internal partial class ProjectTeamEntityData
 		{
 			public object Clone()
 			{
@@ -885,7 +885,7 @@ namespace EvlaVio.Entities
 			set { entityData.ExpenseRecurrenceYearlyRecurrenceSelectionTypeId = value; }
 		}
 
-		protected internal partial class au
+		protected internal partial class RecurrenceSelectionTypeEntityData
 		{
 			public object Clone()
 			{
@@ -922,7 +922,7 @@ namespace EvlaVio.Entities
 			set { entityData.ProjectTeamCollection = value; }
 		}
 
-		protected internal partial class av
+		protected internal partial class ResourceEntityData
 		{
 			public object Clone(IDictionary existingCopies)
 			{
@@ -1109,7 +1109,7 @@ namespace EvlaVio.Entities
 			return other == null ? 1 : this.TimesheetId.CompareTo(other.TimesheetId);
 		}
 
-		protected internal partial class bb
+		protected internal partial class TimesheetEntityData
 		{
 			public object Clone()
 			{
@@ -1144,7 +1144,7 @@ namespace EvlaVio.Entities
 			return new ToDoComparer().Compare(this as ToDo, obj as ToDo);
 		}
 
-		protected internal partial class bc
+		protected internal partial class ToDoEntityData
 		{
 			public object Clone()
 			{
@@ -1174,7 +1174,7 @@ namespace EvlaVio.Entities
 			set { entityData.ToDoCollection = value; }
 		}
 
-		protected internal partial class bd
+		protected internal partial class ToDoCategoryEntityData
 		{
 			public object Clone()
 			{
@@ -1224,7 +1224,7 @@ namespace EvlaVio.Entities
 			return new WidgetInstanceComparer().Compare(this as WidgetInstance, obj as WidgetInstance);
 		}
 
-		protected internal partial class bi
+		protected internal partial class WidgetInstanceEntityData
 		{
 			public object Clone()
 			{

@@ -30,13 +30,13 @@ namespace EvlaVio.Entities
 		/// it to _originalData, and EntityState lives inside it, so swapping this object also swaps
 		/// the state.
 		/// </summary>
-		private v entityData;
+		private ExpenseRecurrenceDailyEntityData entityData;
 		/// <summary>
 		/// Stays null until AcceptChanges runs. IsPropertyChanged and HasDataChanged report no
 		/// change on an entity that has never been accepted.
 		/// </summary>
-		private v _originalData;
-		private v backupData;
+		private ExpenseRecurrenceDailyEntityData _originalData;
+		private ExpenseRecurrenceDailyEntityData backupData;
 
 		private string entityTrackingKey;
 		///<summary>
@@ -82,7 +82,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public ExpenseRecurrenceDailyBase()
 		{
-			this.entityData = new v();
+			this.entityData = new ExpenseRecurrenceDailyEntityData();
 			this.backupData = null;
 		}
 		
@@ -92,7 +92,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public ExpenseRecurrenceDailyBase(int? _everyXdays, bool _everyWeekday)
 		{
-			this.entityData = new v();
+			this.entityData = new ExpenseRecurrenceDailyEntityData();
 			this.backupData = null;
 
 			this.EveryXdays = _everyXdays;
@@ -281,7 +281,7 @@ namespace EvlaVio.Entities
 			// A nested BeginEdit is ignored, so the backup taken by the first call is kept.
 			if (!inTxn)
 			{
-				this.backupData = this.entityData.Clone() as v;
+				this.backupData = this.entityData.Clone() as ExpenseRecurrenceDailyEntityData;
 				inTxn = true;
 			}
 		}
@@ -524,12 +524,12 @@ namespace EvlaVio.Entities
 			IEditableObject obj = (IEditableObject)this;
 			obj.CancelEdit();
 			
-			v currentData = this.entityData;
+			ExpenseRecurrenceDailyEntityData currentData = this.entityData;
 			this.entityData = null;
 
 			if (this._originalData != null)
 			{
-				this.entityData = this._originalData.Clone() as v;
+				this.entityData = this._originalData.Clone() as ExpenseRecurrenceDailyEntityData;
 			}
 			else
 			{
@@ -550,7 +550,7 @@ namespace EvlaVio.Entities
 			// values.
 			base.AcceptChanges();
 			this._originalData = null;
-			this._originalData = this.entityData.Clone() as v;			
+			this._originalData = this.entityData.Clone() as ExpenseRecurrenceDailyEntityData;			
 		}
 		
 		/// <summary>
@@ -909,7 +909,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		[Serializable()]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected internal class v : ICloneable, ICloneableEx
+		protected internal class ExpenseRecurrenceDailyEntityData : ICloneable, ICloneableEx
 		{
 			public int DailyRecurrenceId = 0;
 			public int? EveryXdays = null;
@@ -929,7 +929,7 @@ namespace EvlaVio.Entities
 			
 			public object Clone()
 			{
-				v copy = new v();
+				ExpenseRecurrenceDailyEntityData copy = new ExpenseRecurrenceDailyEntityData();
 				copy.DailyRecurrenceId = this.DailyRecurrenceId;
 				copy.EveryXdays = this.EveryXdays;
 				copy.EveryWeekday = this.EveryWeekday;
@@ -947,7 +947,7 @@ namespace EvlaVio.Entities
 					existingCopies = new Hashtable();
 				}
 				
-				v copy = new v();
+				ExpenseRecurrenceDailyEntityData copy = new ExpenseRecurrenceDailyEntityData();
 				copy.DailyRecurrenceId = this.DailyRecurrenceId;
 				copy.EveryXdays = this.EveryXdays;
 				copy.EveryWeekday = this.EveryWeekday;

@@ -24,11 +24,11 @@ namespace EvlaVio.Entities
 	{
 		#region Variable Declarations
 
-		private ExpenseRecurrenceMonthlyBase.w entityData;
+		private ExpenseRecurrenceMonthlyBase.ExpenseRecurrenceMonthlyEntityData entityData;
 
-		private ExpenseRecurrenceMonthlyBase.w _originalData;
+		private ExpenseRecurrenceMonthlyBase.ExpenseRecurrenceMonthlyEntityData _originalData;
 
-		private ExpenseRecurrenceMonthlyBase.w backupData;
+		private ExpenseRecurrenceMonthlyBase.ExpenseRecurrenceMonthlyEntityData backupData;
 
 		private string entityTrackingKey;
 
@@ -48,7 +48,7 @@ namespace EvlaVio.Entities
 		{
 			// Each instance owns its own data holder. Copies and edit snapshots are made by
 			// cloning it, never by sharing it.
-			entityData = new ExpenseRecurrenceMonthlyBase.w();
+			entityData = new ExpenseRecurrenceMonthlyBase.ExpenseRecurrenceMonthlyEntityData();
 			backupData = null;
 		}
 
@@ -61,7 +61,7 @@ namespace EvlaVio.Entities
 		/// <param name="_recurrenceDayTypeId">A <c>System.Nullable&lt;System.Int32&gt;</c> instance.</param>
 		public ExpenseRecurrenceMonthlyBase(System.Nullable<System.Int32> _dayRecurrence, System.Nullable<System.Int32> _monthRecurrence, System.Nullable<System.Int32> _recurrenceSelectionTypeId, System.Nullable<System.Int32> _recurrenceDayTypeId)
 		{
-			entityData = new ExpenseRecurrenceMonthlyBase.w();
+			entityData = new ExpenseRecurrenceMonthlyBase.ExpenseRecurrenceMonthlyEntityData();
 			backupData = null;
 
 			// These run through the property setters, so ColumnChanging, ColumnChanged and
@@ -347,7 +347,7 @@ namespace EvlaVio.Entities
 				// The snapshot is taken only on the first BeginEdit; repeated calls while an edit
 				// is open keep the earliest state, so CancelEdit returns to the state before the
 				// whole edit.
-				backupData = entityData.Clone() as ExpenseRecurrenceMonthlyBase.w;
+				backupData = entityData.Clone() as ExpenseRecurrenceMonthlyBase.ExpenseRecurrenceMonthlyEntityData;
 				inTxn = true;
 			}
 		}
@@ -589,7 +589,7 @@ namespace EvlaVio.Entities
 			// clone of the accepted data, so later edits never touch the accepted copy.
 			if (this._originalData != null)
 			{
-				this.entityData = this._originalData.Clone() as ExpenseRecurrenceMonthlyBase.w;
+				this.entityData = this._originalData.Clone() as ExpenseRecurrenceMonthlyBase.ExpenseRecurrenceMonthlyEntityData;
 			}
 		}
 
@@ -601,7 +601,7 @@ namespace EvlaVio.Entities
 			base.AcceptChanges();
 			// A clone is kept so that later edits to the live data leave this baseline, used by
 			// IsPropertyChanged, HasDataChanged and GetOriginalEntity, unchanged.
-			this._originalData = this.entityData.Clone() as ExpenseRecurrenceMonthlyBase.w;
+			this._originalData = this.entityData.Clone() as ExpenseRecurrenceMonthlyBase.ExpenseRecurrenceMonthlyEntityData;
 		}
 
 		/// <summary>
@@ -1007,11 +1007,11 @@ namespace EvlaVio.Entities
 		#endregion
 
 
-#region ExpenseRecurrenceMonthlyBase.w
+#region ExpenseRecurrenceMonthlyBase.ExpenseRecurrenceMonthlyEntityData
 		
 		[Serializable]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected internal partial class w : ICloneable, ICloneableEx
+		protected internal partial class ExpenseRecurrenceMonthlyEntityData : ICloneable, ICloneableEx
 		{
 			private RecurrenceDayType _recurrenceDayTypeIdSource;
 

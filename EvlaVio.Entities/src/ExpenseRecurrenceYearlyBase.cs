@@ -24,17 +24,17 @@ namespace EvlaVio.Entities
 		/// <summary>
 		/// 	Holds the Entity Data
 		/// </summary>
-		private ab entityData;
+		private ExpenseRecurrenceYearlyEntityData entityData;
 
 		/// <summary>
 		/// 	Holds the Original Entity Data
 		/// </summary>
-		private ab _originalData;
+		private ExpenseRecurrenceYearlyEntityData _originalData;
 
 		/// <summary>
 		/// 	Holds the Backup Entity Data
 		/// </summary>
-		private ab backupData;
+		private ExpenseRecurrenceYearlyEntityData backupData;
         
         /// <summary>
         /// 	Standard tracking identifier
@@ -99,7 +99,7 @@ namespace EvlaVio.Entities
 		{
 			// The data object starts in state Added, and a null backup means no edit transaction
 			// is open.
-			entityData = new ab();
+			entityData = new ExpenseRecurrenceYearlyEntityData();
 			backupData = null;
 		}
 
@@ -112,7 +112,7 @@ namespace EvlaVio.Entities
 		/// <param name="_recurrenceDayTypeId">A <c>System.Int32</c> instance.</param>
 		public ExpenseRecurrenceYearlyBase( System.Nullable<System.Int16> _day, System.Nullable<System.Int16> _month, System.Nullable<System.Int32> _recurrenceSelectionTypeId, System.Nullable<System.Int32> _recurrenceDayTypeId )
 		{
-			entityData = new ab();
+			entityData = new ExpenseRecurrenceYearlyEntityData();
 			backupData = null;
 			// Values are assigned through the setters, so null arguments are skipped because the
 			// fields already hold null.
@@ -429,7 +429,7 @@ namespace EvlaVio.Entities
 			if ( !this.inTxn )
 			{
 				// Begin the Transaction
-				this.backupData = entityData.Clone() as ab;
+				this.backupData = entityData.Clone() as ExpenseRecurrenceYearlyEntityData;
 				// Set only after the backup exists, because CancelEdit relies on the flag to know
 				// that backupData holds a snapshot.
 				inTxn = true;
@@ -695,7 +695,7 @@ namespace EvlaVio.Entities
 	        {
                 // The snapshot is cloned rather than shared, so later edits cannot alter what the
                 // next CancelChanges restores.
-                this.entityData = _originalData.Clone() as ab;
+                this.entityData = _originalData.Clone() as ExpenseRecurrenceYearlyEntityData;
 	        }
 	    }
 	    #endregion
@@ -715,7 +715,7 @@ namespace EvlaVio.Entities
 	        this._originalData = null;
             // The snapshot is a clone, so later setters on entityData leave the committed values
             // intact. It is taken after base.AcceptChanges has run.
-            this._originalData = this.entityData.Clone() as ab;
+            this._originalData = this.entityData.Clone() as ExpenseRecurrenceYearlyEntityData;
 	    }
 		
 		#endregion
@@ -1103,7 +1103,7 @@ namespace EvlaVio.Entities
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
 	    [Serializable()]
-		protected internal partial class ab : ICloneable, ICloneableEx
+		protected internal partial class ExpenseRecurrenceYearlyEntityData : ICloneable, ICloneableEx
 		{
 
 			/// <summary>

@@ -27,9 +27,9 @@ namespace EvlaVio.Entities
 			/// The current values. _originalData is the snapshot taken by AcceptChanges, and
 			/// backupData is the snapshot for an IEditableObject edit that is in progress.
 			/// </summary>
-			private ExtendedColumnBase.ad entityData;
-			private ExtendedColumnBase.ad _originalData;
-			private ExtendedColumnBase.ad backupData;
+			private ExtendedColumnBase.ExtendedColumnEntityData entityData;
+			private ExtendedColumnBase.ExtendedColumnEntityData _originalData;
+			private ExtendedColumnBase.ExtendedColumnEntityData backupData;
 			private string entityTrackingKey;
 			
 			/// <summary>	
@@ -80,7 +80,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public ExtendedColumnBase() : base()
 		{
-			entityData = new ExtendedColumnBase.ad();
+			entityData = new ExtendedColumnBase.ExtendedColumnEntityData();
 			backupData = null;
 		}
 		
@@ -92,7 +92,7 @@ namespace EvlaVio.Entities
 		/// <param name="_type"></param>
 		public ExtendedColumnBase(int _projectId, System.String _name, System.String _type) : base()
 		{
-			entityData = new ExtendedColumnBase.ad();
+			entityData = new ExtendedColumnBase.ExtendedColumnEntityData();
 			backupData = null;
 
 			// These assignments go through the setters, so each one raises the changing and
@@ -472,7 +472,7 @@ namespace EvlaVio.Entities
 				{
 					// This restores a clone of the snapshot, so later edits do not alter the
 					// snapshot itself.
-					entityData = _originalData.Clone() as ExtendedColumnBase.ad;
+					entityData = _originalData.Clone() as ExtendedColumnBase.ExtendedColumnEntityData;
 				}
 			}
 		#endregion CancelChanges
@@ -490,7 +490,7 @@ namespace EvlaVio.Entities
 			_originalData = null;
 
 			// Create copy of inner datastore
-			_originalData = entityData.Clone() as ExtendedColumnBase.ad;
+			_originalData = entityData.Clone() as ExtendedColumnBase.ExtendedColumnEntityData;
 		}
 		#endregion
 
@@ -771,7 +771,7 @@ namespace EvlaVio.Entities
 			// The flag is cleared in OnDeserialized. Between the two callbacks, setters skip the
 			// change to the Changed state.
 			_deserializing = true;
-			entityData = new ExtendedColumnBase.ad();
+			entityData = new ExtendedColumnBase.ExtendedColumnEntityData();
 			backupData = null;
 			AddValidationRules();
 		}
@@ -848,12 +848,12 @@ namespace EvlaVio.Entities
 		/// </summary>
 		[System.Serializable]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		protected internal class ad : ICloneable
+		protected internal class ExtendedColumnEntityData : ICloneable
 		{
 			private Project _projectIdSource;
 			private TList<ExtendedColumnValue> _extendedColumnValueExtendedColumnId;
 			/// <summary>
-			/// A new ad starts as Added, so a freshly constructed entity counts as new until its
+			/// A new ExtendedColumnEntityData starts as Added, so a freshly constructed entity counts as new until its
 			/// state is changed.
 			/// </summary>
 			private EntityState currentEntityState = EntityState.Added;
@@ -877,7 +877,7 @@ namespace EvlaVio.Entities
 			{
 				// Only the fields themselves are copied. The Project reference and the TList are
 				// shared between the original and the clone.
-				ad copy = this.MemberwiseClone() as ad;
+				ExtendedColumnEntityData copy = this.MemberwiseClone() as ExtendedColumnEntityData;
 				
 				return copy;
 			}
@@ -987,7 +987,7 @@ namespace EvlaVio.Entities
 			// more than once.
 			if (!inTxn)
 			{
-				this.backupData = this.entityData.Clone() as ExtendedColumnBase.ad;
+				this.backupData = this.entityData.Clone() as ExtendedColumnBase.ExtendedColumnEntityData;
 				inTxn = true;
 			}			
 		}

@@ -28,16 +28,16 @@ namespace EvlaVio.Entities
 	{
 		#region Variable Declarations
 
-		ap entityData;
+		ProjectEntityData entityData;
 		/// <summary>
 		/// This holds the values as of the last AcceptChanges. It stays null until then, and the
 		/// change queries rely on it.
 		/// </summary>
-		private ap _originalData;
+		private ProjectEntityData _originalData;
 		/// <summary>
 		/// This holds the pre-edit snapshot during a binding edit and is null at all other times.
 		/// </summary>
-		private ap backupData;
+		private ProjectEntityData backupData;
 		private string entityTrackingKey;
 		/// <summary>
 		/// The owning list is not serialized. A deserialized entity has no parent until
@@ -53,7 +53,7 @@ namespace EvlaVio.Entities
 
 		[Serializable()]
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		protected internal partial class ap :System.ICloneable, ICloneableEx
+		protected internal partial class ProjectEntityData :System.ICloneable, ICloneableEx
 		{
 			public System.Guid BusinessId = System.Guid.Empty;
 			public string Name = string.Empty;
@@ -496,7 +496,7 @@ namespace EvlaVio.Entities
 		public ProjectBase()
 		{
 			// The related lists are not built here. Each is created when first read.
-			entityData = new ap();
+			entityData = new ProjectEntityData();
 			backupData = null;
 		}
 		
@@ -504,7 +504,7 @@ namespace EvlaVio.Entities
 		{
 			// The field record must exist before the setters below run, because each setter reads
 			// and writes it.
-			entityData = new ap();
+			entityData = new ProjectEntityData();
 			backupData = null;
 
 			// Values go through the setters, so each one raises events and may move the entity's
@@ -1776,7 +1776,7 @@ namespace EvlaVio.Entities
 				// The backup is a clone of the field record, not a reference to it. Later setter
 				// calls change entityData in place, so CancelEdit can swap the untouched clone
 				// back in.
-				this.backupData = this.entityData.Clone() as ProjectBase.ap;
+				this.backupData = this.entityData.Clone() as ProjectBase.ProjectEntityData;
 				this.inTxn = true;
 			}
 		}
@@ -1931,7 +1931,7 @@ namespace EvlaVio.Entities
 			this._originalData = null;
 			// Clone of ap is expected to copy the field values. After this line the current and
 			// original records are separate objects.
-			this._originalData = this.entityData.Clone() as ProjectBase.ap;
+			this._originalData = this.entityData.Clone() as ProjectBase.ProjectEntityData;
 		}
 		#endregion
 
@@ -1953,7 +1953,7 @@ namespace EvlaVio.Entities
 				this.entityData = null;
 				// The originals are cloned, not shared. Later edits must not reach back into
 				// _originalData.
-				this.entityData = this._originalData.Clone() as ap;
+				this.entityData = this._originalData.Clone() as ProjectEntityData;
 			}
 		}
 		#endregion

@@ -192,7 +192,7 @@ namespace EvlaVio.Entities
 		/// Three snapshots of the field holder: entityData is live, _originalData is the accepted
 		/// state, backupData is held only during an IEditableObject edit.
 		/// </summary>
-		private ar entityData, _originalData, backupData;
+		private ProjectTeamEntityData entityData, _originalData, backupData;
 		private string entityTrackingKey;
 		/// <summary>
 		/// Not serialized, so a deserialized entity has no parent list until ParentCollection is
@@ -209,7 +209,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public ProjectTeamBase()
 		{		
-			entityData = new ar();
+			entityData = new ProjectTeamEntityData();
 			backupData = null;
 		}
 		
@@ -218,7 +218,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public ProjectTeamBase(int _projectId, int _resourceId, short _percentAvailable, decimal _standardRate)
 		{
-			entityData = new ar();
+			entityData = new ProjectTeamEntityData();
 			backupData = null;
 			
 			ProjectId = _projectId;
@@ -482,7 +482,7 @@ namespace EvlaVio.Entities
 				// Snapshots the whole field holder once. A nested BeginEdit while already in a
 				// transaction keeps the first snapshot, so CancelEdit rolls back to the state at
 				// the outermost begin.
-				backupData = entityData.Clone() as ar;
+				backupData = entityData.Clone() as ProjectTeamEntityData;
 				inTxn = true;
 			}
 		}
@@ -705,7 +705,7 @@ namespace EvlaVio.Entities
 			// With no accepted snapshot, entityData keeps its current values. With one, a copy is used so further edits do not alter the snapshot.
 			if (_originalData != null)
 			{
-				entityData = _originalData.Clone() as ar;
+				entityData = _originalData.Clone() as ProjectTeamEntityData;
 			}
 
 		}
@@ -719,7 +719,7 @@ namespace EvlaVio.Entities
 			this._originalData = null;
 			// Clones, not aliases, so later edits to the live data do not also change the accepted
 			// baseline.
-			this._originalData = entityData.Clone() as ar;
+			this._originalData = entityData.Clone() as ProjectTeamEntityData;
 		}
 
 		/// <summary>
@@ -1078,7 +1078,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		[Serializable]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected internal partial class ar : ICloneable, ICloneableEx
+		protected internal partial class ProjectTeamEntityData : ICloneable, ICloneableEx
 		{
 			public int ProjectId = (int)0;
 			public int OriginalProjectId = (int)0;
@@ -1100,7 +1100,7 @@ namespace EvlaVio.Entities
 			///<summary>
 			/// Constructs the object
 			///</summary>
-			public ar()
+			public ProjectTeamEntityData()
 			{
 			}
 		

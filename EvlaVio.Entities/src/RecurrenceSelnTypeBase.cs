@@ -31,7 +31,7 @@ namespace EvlaVio.Entities
 		/// <remarks>
 		/// We recommend that you use the associated <see cref="INotifyPropertyChanged" /> to access these values.
 		/// </remarks>
-		private au entityData;
+		private RecurrenceSelectionTypeEntityData entityData;
 
 		/// <summary>
 		/// Private data structure given to allow the ability to restore the original values to this entity whether it hasn't been persisted
@@ -41,7 +41,7 @@ namespace EvlaVio.Entities
 		/// We recommend that you call the <see cref="AcceptChanges" /> or <see cref="EntityBase.CancelChanges" /> method to modify these values
 		/// rather than access them directly through code.
 		/// </remarks>
-		private au _originalData;
+		private RecurrenceSelectionTypeEntityData _originalData;
 
 		/// <summary>
 		/// private backup data structure in the case where the user cancels their edits.
@@ -50,7 +50,7 @@ namespace EvlaVio.Entities
 		/// <remarks>
 		/// When EndEdit is called, this copy will be destroyed.
 		/// </remarks>
-		private au backupData;
+		private RecurrenceSelectionTypeEntityData backupData;
 
 		/// <summary>
 		/// persisted tracking key
@@ -89,7 +89,7 @@ namespace EvlaVio.Entities
 		{
 			// Starts with a fresh data holder; its EntityState defaults to Added, so a new
 			// instance counts as unsaved until AcceptChanges or a load changes it.
-			this.entityData = new RecurrenceSelectionTypeBase.au();
+			this.entityData = new RecurrenceSelectionTypeBase.RecurrenceSelectionTypeEntityData();
 			this.backupData = null;
 		}
 		
@@ -102,7 +102,7 @@ namespace EvlaVio.Entities
 		{
 			// The data holder must exist before the property setters run, because every setter
 			// below reads and writes entityData.
-			this.entityData = new RecurrenceSelectionTypeBase.au();
+			this.entityData = new RecurrenceSelectionTypeBase.RecurrenceSelectionTypeEntityData();
 			this.backupData = null;
 			// Goes through the property setters, so ColumnChanging and ColumnChanged fire and the
 			// parent collection is notified for each value.
@@ -364,7 +364,7 @@ namespace EvlaVio.Entities
 			if (!inTxn)
 			{
 				// The snapshot is a clone, so later edits to entityData do not change it.
-				this.backupData = entityData.Clone() as au;
+				this.backupData = entityData.Clone() as RecurrenceSelectionTypeEntityData;
 				inTxn = true;
 			}
 		}
@@ -616,7 +616,7 @@ namespace EvlaVio.Entities
 			
 			//restore original data
 			if (this._originalData != null)
-				this.entityData = this._originalData.Clone() as au;
+				this.entityData = this._originalData.Clone() as RecurrenceSelectionTypeEntityData;
 		}
 
 		/// <summary>
@@ -637,7 +637,7 @@ namespace EvlaVio.Entities
 			_originalData = null;
 			
 			//store original data
-			this._originalData = this.entityData.Clone() as au;
+			this._originalData = this.entityData.Clone() as RecurrenceSelectionTypeEntityData;
 		}
 		
 		/// <summary>
@@ -978,7 +978,7 @@ namespace EvlaVio.Entities
 
 		#region Nested Classes
 
-		#region au (RecurrenceSelectionTypeBase.au)
+		#region RecurrenceSelectionTypeEntityData (RecurrenceSelectionTypeBase.RecurrenceSelectionTypeEntityData)
 		/// <summary>
 		/// Private data structure that allows this instance to manage its own properties internally without outside dependencies.
 		/// By using a private structure it becomes easier to serialize, dispose of and control the data contained in this class, as well
@@ -989,7 +989,7 @@ namespace EvlaVio.Entities
 		/// </remarks>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[Serializable]
-		protected internal partial class au: ICloneable, ICloneableEx
+		protected internal partial class RecurrenceSelectionTypeEntityData: ICloneable, ICloneableEx
 		{
             #region Nested Private TList for ExpenseRecurrenceYearly.RecurrenceSelectionTypeId
 
@@ -1049,7 +1049,7 @@ namespace EvlaVio.Entities
 				set { this.currentEntityState = value; }
 			}
 		}	
-		#endregion au
+		#endregion RecurrenceSelectionTypeEntityData
 		#endregion
 	}
 	

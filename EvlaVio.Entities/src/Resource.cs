@@ -32,7 +32,7 @@ namespace EvlaVio.Entities
 		/// <remarks>
 		/// We recommend that you use the associated <see cref="INotifyPropertyChanged" /> to access these values.
 		/// </remarks>
-		protected internal au entityData;
+		protected internal ResourceEntityData entityData;
 
 		/// <summary>
 		/// Private data structure given to allow the ability to restore the original values to this entity whether it hasn't been persisted
@@ -42,7 +42,7 @@ namespace EvlaVio.Entities
 		/// We recommend that you call the <see cref="AcceptChanges" /> or <see cref="EntityBase.CancelChanges" /> method to modify these values
 		/// rather than access them directly through code.
 		/// </remarks>
-		protected internal au _originalData;
+		protected internal ResourceEntityData _originalData;
 
 		/// <summary>
 		/// private backup data structure in the case where the user cancels their edits.
@@ -51,7 +51,7 @@ namespace EvlaVio.Entities
 		/// <remarks>
 		/// When EndEdit is called, this copy will be destroyed.
 		/// </remarks>
-		protected internal au backupData;
+		protected internal ResourceEntityData backupData;
 
 		/// <summary>
 		/// persisted tracking key
@@ -84,7 +84,7 @@ namespace EvlaVio.Entities
 		public ResourceBase()
 		{
 			// Data starts in the Added state, with no original snapshot until AcceptChanges.
-			this.entityData = new ResourceBase.au();
+			this.entityData = new ResourceBase.ResourceEntityData();
 			this.backupData = null;
 		}
 		
@@ -227,7 +227,7 @@ namespace EvlaVio.Entities
 			if (!inTxn)
 			{
 				// Only the first BeginEdit takes a snapshot; nested calls keep the first one.
-				this.backupData = entityData.Clone() as au;
+				this.backupData = entityData.Clone() as ResourceEntityData;
 				inTxn = true;
 			}
 		}
@@ -425,7 +425,7 @@ namespace EvlaVio.Entities
 			
 			//restore original data
 			if (this._originalData != null)
-				this.entityData = this._originalData.Clone() as au;
+				this.entityData = this._originalData.Clone() as ResourceEntityData;
 		}
 
 		/// <summary>
@@ -446,7 +446,7 @@ namespace EvlaVio.Entities
 			_originalData = null;
 			
 			//store original data
-			this._originalData = this.entityData.Clone() as au;
+			this._originalData = this.entityData.Clone() as ResourceEntityData;
 		}
 		
 		/// <summary>
@@ -727,7 +727,7 @@ namespace EvlaVio.Entities
 
 		#region Nested Classes
 
-		#region au (ResourceBase.au)
+		#region ResourceEntityData (ResourceBase.ResourceEntityData)
 		/// <summary>
 		/// Private data structure that allows this instance to manage its own properties internally without outside dependencies.
 		/// By using a private structure it becomes easier to serialize, dispose of and control the data contained in this class, as well
@@ -738,7 +738,7 @@ namespace EvlaVio.Entities
 		/// </remarks>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[Serializable]
-		protected internal partial class au: ICloneable, ICloneableEx
+		protected internal partial class ResourceEntityData: ICloneable, ICloneableEx
 		{
             public int Id;
             public string Name;
@@ -761,7 +761,7 @@ namespace EvlaVio.Entities
 				set { this.currentEntityState = value; }
 			}
 		}	
-		#endregion au
+		#endregion ResourceEntityData
 		#endregion
 	}
 	

@@ -32,17 +32,17 @@ namespace EvlaVio.Entities
 		/// <summary>
 		/// Holds the current data for this instance.
 		/// </summary>
-		private av entityData;
+		private ResourceEntityData entityData;
 		
 		/// <summary>
 		/// Holds the Original data for this instance.
 		/// </summary>
-		private av _originalData;
+		private ResourceEntityData _originalData;
 		
 		/// <summary>
 		/// Holds the backup copy of the data for this instance.
 		/// </summary>
-		private av backupData;
+		private ResourceEntityData backupData;
 
 		private string entityTrackingKey;
 		
@@ -71,12 +71,12 @@ namespace EvlaVio.Entities
 		/// </remarks>
 		[Serializable()]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected internal partial class av : System.ICloneable, ICloneableEx
+		protected internal partial class ResourceEntityData : System.ICloneable, ICloneableEx
 		{
 			/// <summary>
 			/// Initializes a new instance of the <see cref="T:av"/> class.
 			/// </summary>
-			public av()
+			public ResourceEntityData()
 			{
 			}
 		
@@ -126,7 +126,7 @@ namespace EvlaVio.Entities
 			{
 				// The new record starts in the Added state; the line further down then copies this
 				// record's state over it.
-				av _tmp = new av();
+				ResourceEntityData _tmp = new ResourceEntityData();
 				
 				_tmp.ResourceId = this.ResourceId;
 				_tmp.BusinessId = this.BusinessId;
@@ -429,7 +429,7 @@ namespace EvlaVio.Entities
 		{
 			// A new entity starts in the Added state with no backup and no original snapshot, so
 			// RejectChanges, IsPropertyChanged and HasDataChanged need AcceptChanges to run first.
-			this.entityData = new av();
+			this.entityData = new ResourceEntityData();
 			this.backupData = null;
 		}
 
@@ -438,7 +438,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public ResourceBase(System.Guid _businessId, Nullable<System.Guid> _userId, System.String _initials, System.String _name, System.String _description, System.Boolean _isActive, Nullable<System.Decimal> _standardRate, Nullable<System.Byte> _standardRateFormat, Nullable<System.Decimal> _overtimeRate, Nullable<System.Byte> _overtimeRateFormat, Nullable<System.Decimal> _costPerUse, Nullable<System.Byte> _type)
 		{
-			this.entityData = new av();
+			this.entityData = new ResourceEntityData();
 			this.backupData = null;
 
 			this.BusinessId = _businessId;
@@ -1299,7 +1299,7 @@ namespace EvlaVio.Entities
 				// The backup is a shallow copy of the av record: column values are copied, but the
 				// related collections are shared, so CancelEdit restores columns and not
 				// collection contents.
-				this.backupData = this.entityData.Clone() as av;
+				this.backupData = this.entityData.Clone() as ResourceEntityData;
 				this.inTxn = true;
 			}
 		}
@@ -1542,7 +1542,7 @@ namespace EvlaVio.Entities
 			if (this._originalData != null)
 			{
 				// A clone is taken so later edits do not change the original snapshot itself.
-				this.entityData = this._originalData.Clone() as av;
+				this.entityData = this._originalData.Clone() as ResourceEntityData;
 			}
 		}
 		/// <summary>
@@ -1555,7 +1555,7 @@ namespace EvlaVio.Entities
 			// the new original values.
 			base.AcceptChanges();
 			this._originalData = null;
-			this._originalData = this.entityData.Clone() as av;
+			this._originalData = this.entityData.Clone() as ResourceEntityData;
 		}
 		
 		/// <summary>

@@ -20,18 +20,18 @@ namespace EvlaVio.Entities
 
 		// Holds the original data for the object
 
-		private bb entityData;
+		private TimesheetEntityData entityData;
 		
 		/// <summary>
 		/// This is the snapshot taken at AcceptChanges. It is null until AcceptChanges is first
 		/// called, and CancelChanges and GetOriginalEntity read it.
 		/// </summary>
-		private bb _originalData;
+		private TimesheetEntityData _originalData;
 
 		/// <summary>
 		/// This holds the BeginEdit snapshot only while inTxn is true.
 		/// </summary>
-		private bb backupData;
+		private TimesheetEntityData backupData;
 		
 		private string entityTrackingKey;
 		
@@ -49,13 +49,13 @@ namespace EvlaVio.Entities
 		public TimesheetBase()
 		{
 			// A new data block starts with its own defaults, and no backup exists until BeginEdit.
-			entityData = new bb();
+			entityData = new TimesheetEntityData();
 			backupData = null;
 		}
 
 		public TimesheetBase(int _taskId, int _projectId, Nullable<int> _resourceId, System.DateTime _date, string _description, bool _approved, decimal _hours, Nullable<System.DateTime> _approvedDate, Nullable<System.Guid> _approvedBy, System.Guid _createdBy, System.DateTime _createdDate, System.Guid _modifiedBy, System.DateTime _modifiedDate)
 		{
-			entityData = new bb();
+			entityData = new TimesheetEntityData();
 			backupData = null;
 
 			this.TaskId = _taskId;
@@ -750,7 +750,7 @@ namespace EvlaVio.Entities
 			// before the first call. Data-bound grids may call BeginEdit several times on one row.
 			if (!inTxn)
 			{
-				backupData = entityData.Clone() as bb;
+				backupData = entityData.Clone() as TimesheetEntityData;
 				inTxn = true;
 			}
 		}
@@ -1025,7 +1025,7 @@ namespace EvlaVio.Entities
 			if (_originalData != null)
 			{
 				entityData = null;
-				entityData = _originalData.Clone() as bb;
+				entityData = _originalData.Clone() as TimesheetEntityData;
 			}
 		}
 		
@@ -1039,7 +1039,7 @@ namespace EvlaVio.Entities
 			
 			this._originalData = null;
 			// A clone is stored, so later edits to entityData do not change the accepted snapshot.
-			this._originalData = entityData.Clone() as bb;
+			this._originalData = entityData.Clone() as TimesheetEntityData;
 		}
 		
 		
@@ -1523,7 +1523,7 @@ namespace EvlaVio.Entities
 		/// </remarks>
 		[Serializable]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected internal partial class bb : ICloneable, ICloneableEx
+		protected internal partial class TimesheetEntityData : ICloneable, ICloneableEx
 		{		
 			#region Variable Declarations
 			public System.Int32 TimesheetId;
@@ -1562,7 +1562,7 @@ namespace EvlaVio.Entities
 			#endregion
 			
 			#region Constructors
-			public bb()
+			public TimesheetEntityData()
 			{
 			}
 			#endregion

@@ -22,17 +22,17 @@ namespace EvlaVio.Entities
 		/// <summary>
 		///     This variable stores the values and current state of the entity's data object and its properties
 		/// </summary>
-		private bc entityData;
+		private ToDoEntityData entityData;
 
 		/// <summary>
 		///		This variable stores the values of the entity's original data (i.e. data from the database)
 		/// </summary>
-		private bc _originalData;
+		private ToDoEntityData _originalData;
 
 		/// <summary>
 		///		This variable stores the values of the entity's backup data
 		/// </summary>
-		private bc backupData = null;
+		private ToDoEntityData backupData = null;
 
 		/// <summary>
 		///		Stores the entity tracking key of this instance.
@@ -84,7 +84,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public ToDoBase()
 		{
-			entityData = new bc();
+			entityData = new ToDoEntityData();
 			backupData = null;
 		}
 		/// <summary>
@@ -101,7 +101,7 @@ namespace EvlaVio.Entities
 		/// <param name="_isAlert">IsAlert</param>
 		public ToDoBase(System.Guid _userId, System.Nullable<System.Int32> _toDoCategoryId, System.String _name, System.Nullable<System.DateTime> _dueDate, System.Nullable<System.Byte> _priority, System.String _description, System.Boolean _closed, System.DateTime _createdDate, System.Nullable<System.Boolean> _isAlert)
 		{
-			entityData = new bc();
+			entityData = new ToDoEntityData();
 			backupData = null;
 
 			// Assigned through the properties, so the same change rules apply as for any later
@@ -667,7 +667,7 @@ namespace EvlaVio.Entities
 			if (!this.inTxn)
 			{
 				// Save the object state in case the user wants to undo the changes later
-				this.backupData = this.entityData.Clone() as ToDoBase.bc;
+				this.backupData = this.entityData.Clone() as ToDoBase.ToDoEntityData;
 				this.inTxn = true;
 			}
 		}
@@ -916,7 +916,7 @@ namespace EvlaVio.Entities
 			if ( this._originalData != null )
 			{
 				// Make copy of data from original data
-				this.entityData = this._originalData.Clone() as ToDoBase.bc;
+				this.entityData = this._originalData.Clone() as ToDoBase.ToDoEntityData;
 			}
 		}
 
@@ -932,7 +932,7 @@ namespace EvlaVio.Entities
 			this._originalData = null;
 
 			// Make copy of data
-			this._originalData = this.entityData.Clone() as ToDoBase.bc;
+			this._originalData = this.entityData.Clone() as ToDoBase.ToDoEntityData;
 		}
 
 		/// <summary>
@@ -1383,7 +1383,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		[Serializable]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected internal partial class bc : ICloneable, ICloneableEx
+		protected internal partial class ToDoEntityData : ICloneable, ICloneableEx
 		{
 			private ToDoCategory _toDoCategoryIdSource = null;
 			private BusinessUser _userIdSource = null;
@@ -1411,7 +1411,7 @@ namespace EvlaVio.Entities
 			/// <summary>
 			///		Default constructor.
 			/// </summary>
-			public bc()
+			public ToDoEntityData()
 			{ }
 
 			/// <summary>

@@ -39,17 +39,17 @@ namespace EvlaVio.Entities
 		/// <summary>
 		///  Hold the inner data of the entity.
 		/// </summary>
-		private bd entityData;
+		private ToDoCategoryEntityData entityData;
 		
 		/// <summary>
 		/// 	Hold the original data of the entity, as loaded from the repository.
 		/// </summary>
-		private bd _originalData;
+		private ToDoCategoryEntityData _originalData;
 		
 		/// <summary>
 		/// 	Hold a backup of the inner data of the entity while an edit is in progress.
 		/// </summary>
-		private bd backupData;
+		private ToDoCategoryEntityData backupData;
 		
 		/// <summary>
 		/// 	Key used if the entity is tracked by the EntityManager.
@@ -98,7 +98,7 @@ namespace EvlaVio.Entities
 		{
 			// The edit backup starts empty so CancelEdit and EndEdit do nothing until BeginEdit
 			// has run.
-			this.entityData = new ToDoCategoryBase.bd();
+			this.entityData = new ToDoCategoryBase.ToDoCategoryEntityData();
 			this.backupData = null;
 		}
 
@@ -107,7 +107,7 @@ namespace EvlaVio.Entities
 		///</summary>
 		public ToDoCategoryBase(System.Guid _userId, System.String _name)
 		{
-			this.entityData = new ToDoCategoryBase.bd();
+			this.entityData = new ToDoCategoryBase.ToDoCategoryEntityData();
 			this.backupData = null;
 
 			// These go through the property setters, so column events fire and the change checks
@@ -292,7 +292,7 @@ namespace EvlaVio.Entities
 			// A nested BeginEdit keeps the first backup, so CancelEdit returns to the state from
 			// before the outermost edit.
 			if (!inTxn) {
-				backupData = (bd)entityData.Clone();
+				backupData = (ToDoCategoryEntityData)entityData.Clone();
 				inTxn = true;
 			}
 		}
@@ -539,7 +539,7 @@ namespace EvlaVio.Entities
 			// With no original data the entity keeps its current data.
 			if ( _originalData != null )
 			{
-				entityData = (bd)this._originalData.Clone();
+				entityData = (ToDoCategoryEntityData)this._originalData.Clone();
 			}
 		}
 
@@ -560,7 +560,7 @@ namespace EvlaVio.Entities
 			// update the state of _originalData
 			_originalData = null;
 			// A fresh clone becomes the baseline, so later edits to entityData do not change it.
-			_originalData = (bd)entityData.Clone();
+			_originalData = (ToDoCategoryEntityData)entityData.Clone();
 		}
 		
 		///<summary>
@@ -822,7 +822,7 @@ namespace EvlaVio.Entities
 		#region Source Data
 			
 		[Serializable, EditorBrowsable(EditorBrowsableState.Never)]
-		protected internal partial class bd : ICloneable, ICloneableEx
+		protected internal partial class ToDoCategoryEntityData : ICloneable, ICloneableEx
 		{
 			#region Primary Key(s)
 			public System.Int32 ToDoCategoryId;

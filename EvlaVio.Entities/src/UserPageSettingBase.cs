@@ -28,16 +28,16 @@ namespace EvlaVio.Entities
 		/// Current values; properties read and write only this copy, and CancelEdit and
 		/// CancelChanges swap it out whole.
 		/// </summary>
-		private be entityData;
+		private UserPageSettingEntityData entityData;
 		/// <summary>
 		/// Snapshot taken at AcceptChanges. Stays null until then, so IsPropertyChanged and
 		/// HasDataChanged report no change on a never-accepted entity.
 		/// </summary>
-		private be _originalData;
+		private UserPageSettingEntityData _originalData;
 		/// <summary>
 		/// Holds a clone only between BeginEdit and EndEdit or CancelEdit; null otherwise.
 		/// </summary>
-		private be backupData;
+		private UserPageSettingEntityData backupData;
 		private	string	entityTrackingKey;
 		/// <summary>
 		/// Used internally to keep track of which collection this entity is a member of.
@@ -66,7 +66,7 @@ namespace EvlaVio.Entities
 		{
 			// Nested be starts in EntityState.Added, so a new entity counts as Added, not
 			// Unchanged.
-			entityData = new be();
+			entityData = new UserPageSettingEntityData();
 			backupData = null;
 		}
 		
@@ -75,7 +75,7 @@ namespace EvlaVio.Entities
 		///</summary>
 		public UserPageSettingBase(System.Guid _userId, System.Int32 _currentPageId, System.Byte _projectItemDisplayMode, System.Int32 _currentProjectItemId )
 		{
-			entityData = new be();
+			entityData = new UserPageSettingEntityData();
 			backupData = null;
 			// Goes through the setters, so change events fire and the EntityId key is kept in step
 			// with UserId.
@@ -326,7 +326,7 @@ namespace EvlaVio.Entities
 			if (inTxn == false)// use member variable to make code easier to read
 			{
 				// clone the entity with all its properties incase we need to cancel this edit operation
-				backupData = this.entityData.Clone() as be;
+				backupData = this.entityData.Clone() as UserPageSettingEntityData;
 				inTxn = true;
 			}
 		}
@@ -548,7 +548,7 @@ namespace EvlaVio.Entities
 			
 			// With no AcceptChanges snapshot, entityData keeps its current values.
 			if (this._originalData != null)
-				this.entityData = this._originalData.Clone() as be;
+				this.entityData = this._originalData.Clone() as UserPageSettingEntityData;
 		}
 		
 		///<summary>
@@ -559,7 +559,7 @@ namespace EvlaVio.Entities
 			base.AcceptChanges();
 			this._originalData = null;
 			// Cloned so that further edits to entityData do not change the baseline.
-			this._originalData = this.entityData.Clone() as be;
+			this._originalData = this.entityData.Clone() as UserPageSettingEntityData;
 		}
 		
 		///<summary>
@@ -864,14 +864,14 @@ namespace EvlaVio.Entities
 			this.ValueChanged();
 		}
 		#endregion
-		#region Nested Type : be
+		#region Nested Type : UserPageSettingEntityData
 		/// <summary>
 		///	This class holds the state for the base entity. This structure
 		///	is replicated in the entity base class and the business entity class.
 		/// </summary>
 		[Serializable]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		protected internal class be : ICloneable, ICloneableEx
+		protected internal class UserPageSettingEntityData : ICloneable, ICloneableEx
 		{
 			// replicated fields off of the table
 			public System.Guid UserId;
@@ -889,13 +889,13 @@ namespace EvlaVio.Entities
 			/// <summary>
 			/// Default constructor
 			/// </summary>
-			public be()
+			public UserPageSettingEntityData()
 			{
 			}
 			public object Clone()
 			{
 				// shallow copy
-				be copy = this.MemberwiseClone() as be;
+				UserPageSettingEntityData copy = this.MemberwiseClone() as UserPageSettingEntityData;
 				// deep copy
 				copy.CurrentProjectItemIdSource = EntityBase.MakeCopyOf(this.CurrentProjectItemIdSource) as ProjectItemType;
 				copy.UserIdSource = EntityBase.MakeCopyOf(this.UserIdSource) as BusinessUser;
@@ -907,12 +907,12 @@ namespace EvlaVio.Entities
 			{
 				// quit if we've already memberwise cloned this entity 
 				if (existingCopies.Contains(this))
-					return existingCopies[this] as be;
+					return existingCopies[this] as UserPageSettingEntityData;
 				// setup the copy and track the copy for any
 				// navigation properties. If we find any navigation
 				// properties that have already been copied then use them
 				// otherwise memberwiseclone them
-				be copy = this.MemberwiseClone() as be;
+				UserPageSettingEntityData copy = this.MemberwiseClone() as UserPageSettingEntityData;
 				// Added before recursing so that cyclic references end at this copy.
 				existingCopies.Add(this, copy);
 				// deep copy object properties

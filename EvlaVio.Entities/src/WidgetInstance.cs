@@ -50,11 +50,11 @@ namespace EvlaVio.Entities
 		private WidgetInstanceKey _entityId;
 
 		// Property variables
-		private bi entityData;
+		private WidgetInstanceEntityData entityData;
 
-		private bi _originalData;
+		private WidgetInstanceEntityData _originalData;
 
-		private bi backupData = null;
+		private WidgetInstanceEntityData backupData = null;
 
 		private string entityTrackingKey;
 
@@ -75,7 +75,7 @@ namespace EvlaVio.Entities
 		{		
 			// Every instance starts with fresh default data and no edit snapshot. Title and State
 			// begin as empty strings, dates as DateTime.MinValue, and the inner state as Added.
-			this.entityData = new bi();
+			this.entityData = new WidgetInstanceEntityData();
 			this.backupData = null;
 		}
 
@@ -84,7 +84,7 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public WidgetInstanceBase(System.Int32 _pageId, System.Int32 _widgetId, System.Int32 _columnNo, System.Int32 _orderNo, System.Boolean _expanded, System.String _title, System.String _state, System.DateTime _createdDate, System.DateTime _lastUpdate, System.Int32 _versionNo)
 		{			
-			this.entityData = new bi();
+			this.entityData = new WidgetInstanceEntityData();
 			this.backupData = null;
 
 			// Values go through the property setters, so subscribers and state tracking behave as
@@ -634,7 +634,7 @@ void System.ComponentModel.IEditableObject.BeginEdit()
 		// BeginEdit snapshots the current data only when no edit is already open. Nested BeginEdit
 		// calls from data binding keep the first snapshot, so CancelEdit rolls back to the state
 		// before the outermost edit.
-		this.backupData = this.entityData.Clone() as bi;
+		this.backupData = this.entityData.Clone() as WidgetInstanceEntityData;
 		this.inTxn = true;
 	}
 }
@@ -646,7 +646,7 @@ void System.ComponentModel.IEditableObject.CancelEdit()
 		
 		// CancelEdit swaps the snapshot back in as the live data and drops it. Setters that ran
 		// during the edit are undone without firing any column or property events.
-		this.entityData = this.backupData as bi;
+		this.entityData = this.backupData as WidgetInstanceEntityData;
 		this.backupData = null;
 
 		this.inTxn = false;
@@ -883,7 +883,7 @@ public override void CancelChanges()
 	if (this._originalData != null)
 	{
 		// restore the original entityData
-		this.entityData = this._originalData.Clone() as bi;
+		this.entityData = this._originalData.Clone() as WidgetInstanceEntityData;
 	}
 }
 #endregion
@@ -908,7 +908,7 @@ public override void AcceptChanges()
 	
 	// Now Update _originalData to contain the current
 	// latest data (saved by the base.AcceptChanges()
-	this._originalData = this.entityData.Clone()  as bi;
+	this._originalData = this.entityData.Clone()  as WidgetInstanceEntityData;
 } 
 
 /// <summary> 
@@ -1209,7 +1209,7 @@ public virtual bool Equals(WidgetInstanceBase toObject)
 /// </summary>	
 [System.Serializable]
 [EditorBrowsable(EditorBrowsableState.Never)]
-protected internal partial class bi : System.ICloneable, ICloneableEx
+protected internal partial class WidgetInstanceEntityData : System.ICloneable, ICloneableEx
 {
 // Entity data
 		public System.Int32 Id;
