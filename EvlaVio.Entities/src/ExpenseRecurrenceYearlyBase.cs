@@ -58,19 +58,19 @@ namespace EvlaVio.Entities
 		/// ColumnChanging event handler.
 		/// </summary>
 		[NonSerialized]
-		private ExpenseRecurrenceYearlyEventHandler ie;
+		private ExpenseRecurrenceYearlyEventHandler onColumnChanging;
 
 		/// <summary>
 		/// ColumnChanged event handler
 		/// </summary>
 		[NonSerialized]
-		private ExpenseRecurrenceYearlyEventHandler ig;
+		private ExpenseRecurrenceYearlyEventHandler onColumnChanged;
 
 		/// <summary>
 		/// OnCancelAddNew event handler 
 		/// </summary>
 		[NonSerialized]
-		private CancelAddNewEventHandler ih;
+		private CancelAddNewEventHandler onCancelAddNew;
 
         /// <summary>
 		/// 	Holds the Site
@@ -81,7 +81,7 @@ namespace EvlaVio.Entities
 		/// Disposed event handler.
 		/// </summary>
 		[NonSerialized]
-		private EventHandler ii;
+		private EventHandler onDisposed;
 		
 		#endregion
 
@@ -131,8 +131,8 @@ namespace EvlaVio.Entities
         /// </summary>
         public event ExpenseRecurrenceYearlyEventHandler ColumnChanging
         {
-            add { this.ie = ( ExpenseRecurrenceYearlyEventHandler ) System.Delegate.Combine(this.ie, value); }
-			remove { this.ie = ( ExpenseRecurrenceYearlyEventHandler ) System.Delegate.Remove(this.ie, value); }
+            add { this.onColumnChanging = ( ExpenseRecurrenceYearlyEventHandler ) System.Delegate.Combine(this.onColumnChanging, value); }
+			remove { this.onColumnChanging = ( ExpenseRecurrenceYearlyEventHandler ) System.Delegate.Remove(this.onColumnChanging, value); }
         }
 		
 		/// <summary>
@@ -140,8 +140,8 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public event ExpenseRecurrenceYearlyEventHandler ColumnChanged
 		{
-			add { this.ig = ( ExpenseRecurrenceYearlyEventHandler ) System.Delegate.Combine(this.ig, value); }
-			remove { this.ig = ( ExpenseRecurrenceYearlyEventHandler ) System.Delegate.Remove(this.ig, value); }
+			add { this.onColumnChanged = ( ExpenseRecurrenceYearlyEventHandler ) System.Delegate.Combine(this.onColumnChanged, value); }
+			remove { this.onColumnChanged = ( ExpenseRecurrenceYearlyEventHandler ) System.Delegate.Remove(this.onColumnChanged, value); }
 		}
 		#endregion
 
@@ -393,8 +393,8 @@ namespace EvlaVio.Entities
 		/// </summary>
 		public event CancelAddNewEventHandler CancelAddNew
         {
-            add { this.ih = (CancelAddNewEventHandler) System.Delegate.Combine(this.ih, value); }
-			remove { this.ih = (CancelAddNewEventHandler) System.Delegate.Remove(this.ih, value); }
+            add { this.onCancelAddNew = (CancelAddNewEventHandler) System.Delegate.Combine(this.onCancelAddNew, value); }
+			remove { this.onCancelAddNew = (CancelAddNewEventHandler) System.Delegate.Remove(this.onCancelAddNew, value); }
 		}
 		
 		/// <summary>
@@ -407,7 +407,7 @@ namespace EvlaVio.Entities
                 // The handler is copied to a local, so an unsubscribe between the null check and
                 // the call cannot cause a null invocation. Nothing is raised while events are
                 // suppressed.
-                CancelAddNewEventHandler handler = this.ih;
+                CancelAddNewEventHandler handler = this.onCancelAddNew;
                 if (handler != null)
                 {
                     handler(this, EventArgs.Empty);
@@ -515,7 +515,7 @@ namespace EvlaVio.Entities
 		/// <summary>
 		/// Invoke the OnEntityColumnChanged Method on the parent collection if not in transaction.
 		/// </summary>
-		private void ij()
+		private void EntityChanged()
 		{
 			// The parent list is told about a change only outside an edit transaction and only
 			// when events are not suppressed, so edits between BeginEdit and EndEdit raise no
@@ -923,8 +923,8 @@ namespace EvlaVio.Entities
         /// </summary>
 		public event EventHandler Disposed
         {
-            add { this.ii = (EventHandler) System.Delegate.Combine(this.ii, value); }
-			remove { this.ii = (EventHandler) System.Delegate.Remove(this.ii, value); }
+            add { this.onDisposed = (EventHandler) System.Delegate.Combine(this.onDisposed, value); }
+			remove { this.onDisposed = (EventHandler) System.Delegate.Remove(this.onDisposed, value); }
 		}
 
         /// <summary>
@@ -948,7 +948,7 @@ namespace EvlaVio.Entities
             // Disposed is raised only on the disposing path, never for a false argument.
             if (disposing)
             {
-                EventHandler handler = this.ii;
+                EventHandler handler = this.onDisposed;
                 if (handler != null)
                 {
                     handler(this, EventArgs.Empty);
@@ -1068,7 +1068,7 @@ namespace EvlaVio.Entities
 			
 			if( !SuppressEntityEvents )
 			{
-				ExpenseRecurrenceYearlyEventHandler handler = this.ie;
+				ExpenseRecurrenceYearlyEventHandler handler = this.onColumnChanging;
 				if(handler != null)
 				{
 					handler(this, new ExpenseRecurrenceYearlyEventArgs( column, value));
@@ -1084,13 +1084,13 @@ namespace EvlaVio.Entities
 		{
             if (!this.SuppressEntityEvents)
             {
-                ExpenseRecurrenceYearlyEventHandler handler = this.ig;
+                ExpenseRecurrenceYearlyEventHandler handler = this.onColumnChanged;
                 if(handler != null)
                 {
                     handler(this, new ExpenseRecurrenceYearlyEventArgs( column, value));
                 }
                 // The parent list is notified only after the ColumnChanged handlers have run.
-                ij();
+                EntityChanged();
             }
 		}
 

@@ -460,7 +460,7 @@ namespace EvlaVio.Entities
 		#region ColumnChanging event
 
 [NonSerialized]		
-		ResourceEventHandler aTMColumnChanging;
+		ResourceEventHandler columnChanging;
 		
 		/// <summary>
 		/// Occurs when a column value is changing.
@@ -471,25 +471,25 @@ namespace EvlaVio.Entities
 			{
 				// Handlers are added with a compare-and-swap loop, so two threads subscribing at
 				// once do not lose one another's handler.
-				ResourceEventHandler onColumnChanging = aTMColumnChanging;
+				ResourceEventHandler onColumnChanging = columnChanging;
 				ResourceEventHandler current;
 				do 
 				{
 					current = onColumnChanging;
 					ResourceEventHandler newColumnChanging = (ResourceEventHandler)Delegate.Combine(current, value);
-					onColumnChanging = System.Threading.Interlocked.CompareExchange(ref aTMColumnChanging, newColumnChanging, current);
+					onColumnChanging = System.Threading.Interlocked.CompareExchange(ref columnChanging, newColumnChanging, current);
 				}
 				while (onColumnChanging != current);
 			}
 			remove
 			{
-				ResourceEventHandler onColumnChanging = aTMColumnChanging;
+				ResourceEventHandler onColumnChanging = columnChanging;
 				ResourceEventHandler current;
 				do 
 				{
 					current = onColumnChanging;
 					ResourceEventHandler newColumnChanging = (ResourceEventHandler)Delegate.Remove(current, value);
-					onColumnChanging = System.Threading.Interlocked.CompareExchange(ref aTMColumnChanging, newColumnChanging, current);
+					onColumnChanging = System.Threading.Interlocked.CompareExchange(ref columnChanging, newColumnChanging, current);
 				}
 				while (onColumnChanging != current);
 			}
@@ -499,7 +499,7 @@ namespace EvlaVio.Entities
 		#region ColumnChanged event
 
 [NonSerialized]		
-		ResourceEventHandler aTMColumnChanged;
+		ResourceEventHandler columnChanged;
 		
 		/// <summary>
 		/// Occurs after a column value is changed.
@@ -508,25 +508,25 @@ namespace EvlaVio.Entities
 		{
 			add
 			{
-				ResourceEventHandler onColumnChanged = aTMColumnChanged;
+				ResourceEventHandler onColumnChanged = columnChanged;
 				ResourceEventHandler current;
 				do 
 				{
 					current = onColumnChanged;
 					ResourceEventHandler newColumnChanged = (ResourceEventHandler)Delegate.Combine(current, value);
-					onColumnChanged = System.Threading.Interlocked.CompareExchange(ref aTMColumnChanged, newColumnChanged, current);
+					onColumnChanged = System.Threading.Interlocked.CompareExchange(ref columnChanged, newColumnChanged, current);
 				}
 				while (onColumnChanged != current);
 			}
 			remove
 			{
-				ResourceEventHandler onColumnChanged = aTMColumnChanged;
+				ResourceEventHandler onColumnChanged = columnChanged;
 				ResourceEventHandler current;
 				do 
 				{
 					current = onColumnChanged;
 					ResourceEventHandler newColumnChanged = (ResourceEventHandler)Delegate.Remove(current, value);
-					onColumnChanged = System.Threading.Interlocked.CompareExchange(ref aTMColumnChanged, newColumnChanged, current);
+					onColumnChanged = System.Threading.Interlocked.CompareExchange(ref columnChanged, newColumnChanged, current);
 				}
 				while (onColumnChanged != current);
 			}
@@ -1387,7 +1387,7 @@ namespace EvlaVio.Entities
 		/// The parent list is notified only outside an edit, so a bound grid refreshes once after
 		/// the edit ends and not on every keystroke.
 		/// </summary>
-		private void om()
+		private void EntityChanged()
 		{
 			if(!SuppressEntityEvents && !inTxn)
 			{
@@ -2056,7 +2056,7 @@ namespace EvlaVio.Entities
 
 			if (!SuppressEntityEvents)
 			{
-				ResourceEventHandler handler = aTMColumnChanging;
+				ResourceEventHandler handler = columnChanging;
 				if(handler != null)
 				{
 					handler(this, new ResourceEventArgs(column, value));
@@ -2073,7 +2073,7 @@ namespace EvlaVio.Entities
 		{
 			if (!SuppressEntityEvents)
 			{
-				ResourceEventHandler handler = aTMColumnChanged;
+				ResourceEventHandler handler = columnChanged;
 				if(handler != null)
 				{
 					handler(this, new ResourceEventArgs(column, value));
@@ -2081,7 +2081,7 @@ namespace EvlaVio.Entities
 				
 				// The parent list is notified only after the ColumnChanged handlers have run, and
 				// never while events are suppressed.
-				om();
+				EntityChanged();
 			}
 		}
 
