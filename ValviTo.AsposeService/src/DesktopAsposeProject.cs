@@ -595,14 +595,14 @@ namespace ValviTo.AsposeService
                 // plan is appended to. Ids also continue after the last existing task. The order
                 // is the dictionary's enumeration order, which matches the traversal order here
                 // because nothing is removed.
-                WBS song = new WBS(levelOneWBSMaxInt + 1);
+                WBS wbs = new WBS(levelOneWBSMaxInt + 1);
                 int currentTaskId = previousTaskId;
                 foreach (KeyValuePair<int, EvlaVio.Entities.Task> item in dictionary)
                 {
                     currentTaskId++;
-                    song.AddItem(item.Value.OutlineLevel);
+                    wbs.AddItem(item.Value.OutlineLevel);
                     item.Value.Id = currentTaskId;
-                    item.Value.Wbs = song.ToString();
+                    item.Value.Wbs = wbs.ToString();
                     item.Value.OutlineNumber = item.Value.Wbs;
                     service.InsertTask(item.Value);
                 }

@@ -2062,9 +2062,9 @@ namespace ValviTo.FlexServices
                         {
                             _flexService.InsertTaskAlertUser(tu);
                         }
-                        catch (Exception eee)
+                        catch (Exception ex)
                         {
-                            _flexService.WriteLog(null, "FlexService", "SaveProject.InsertAlert failure: " + eee.Message, "SaveProject.InsertAlert");
+                            _flexService.WriteLog(null, "FlexService", "SaveProject.InsertAlert failure: " + ex.Message, "SaveProject.InsertAlert");
 
                         }
                     }
