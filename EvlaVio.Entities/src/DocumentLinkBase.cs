@@ -744,10 +744,7 @@ namespace EvlaVio.Entities
 		{
 			if (this._originalData == null)
 				return false;
-			// The parameter is already DocumentLinkColumn, so this cast changes nothing.
-			DocumentLinkColumn columnEnum = (DocumentLinkColumn) column;
-			
-			return safeIsPropertyChanged(columnEnum);
+			return safeIsPropertyChanged(column);
 		}
 		
 		private bool safeIsPropertyChanged(DocumentLinkColumn columnEnum)

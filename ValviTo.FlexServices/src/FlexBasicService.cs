@@ -704,9 +704,9 @@ namespace ValviTo.FlexServices
                             Task predTask = ActiveProject.TaskCollection.Find(t => t.TaskId == link.PredId);
                             if (predTask.Finish > task.Start)
                             {
-                                DateTime newStart = ((DateTime)predTask.Finish).Date.AddDays(1);
+                                DateTime newStart = predTask.Finish.Date.AddDays(1);
                                 TimeSpan diff = newStart - task.Start;
-                                DateTime newFinish = ((DateTime)task.Finish).AddDays(diff.Days + (diff.Hours > 12 ? 1 : 0));
+                                DateTime newFinish = task.Finish.AddDays(diff.Days + (diff.Hours > 12 ? 1 : 0));
                                 List<bool> busy = GetCalendar(nextPage.ProjectId, null, newStart.Year, newStart.Month, newStart.Day, newFinish.Year, newFinish.Month, newFinish.Day);
 
                                 for (int i = 0; i < busy.Count; i++)
@@ -1452,7 +1452,7 @@ namespace ValviTo.FlexServices
                         }
 
                         List<int> hours = _flexService.GetCalendarHours(ActiveProject.ProjectId, null,
-                            task.Start, ((DateTime)task.Finish).AddMinutes(-5));// we need to minus 5 minutes for the workday calc on the DAL - since its advanced to the next day - e.g. Thursday 12am - shouldn't count in workdays
+                            task.Start, task.Finish.AddMinutes(-5));// we need to minus 5 minutes for the workday calc on the DAL - since its advanced to the next day - e.g. Thursday 12am - shouldn't count in workdays
                         task.Duration = hours.FindAll(c => c > 0).Count * 8 * 60;
                         if (task.ActualStart != null && task.ActualFinish != null)
                         {
@@ -1573,7 +1573,7 @@ namespace ValviTo.FlexServices
 
 
             if (task.Finish.Millisecond == 0) //Add .990 milisecond to Finish date to round eventually.
-                task.Finish = ((DateTime)task.Finish).AddMilliseconds(990);
+                task.Finish = task.Finish.AddMilliseconds(990);
             if (task.ActualFinish != null && ((DateTime)task.ActualFinish).Millisecond == 0)
                 task.ActualFinish = ((DateTime)task.ActualFinish).AddMilliseconds(990);
 
