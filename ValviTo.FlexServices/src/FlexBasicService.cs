@@ -338,12 +338,12 @@ namespace ValviTo.FlexServices
         }
         public void UpdateAccess(Guid businessId, int projectId)
         {
-            ProjectAreaAccess paa = _flexService.GetProjectAreaAccessByBusinessIdProjectAreaIdProjectId(businessId, 3, projectId);
+            ProjectAreaAccess paa = _flexService.GetProjectAreaAccessByBusinessIdProjectAreaIdProjectId(businessId, (int)ProjectAreaList.Tasks, projectId);
             if (paa == null)
             {
                 paa = new ProjectAreaAccess();
                 paa.BusinessId = businessId;
-                paa.ProjectAreaId = 3;
+                paa.ProjectAreaId = (int)ProjectAreaList.Tasks;
                 paa.ProjectId = projectId;
 
                 IFlexService flexService = _flexService.GetContext();
@@ -1340,10 +1340,10 @@ namespace ValviTo.FlexServices
                 {
                     for (int i = idx + 1; i < ActiveProject.TaskCollection.Count; i++)
                     {
-                        if (((Task)ActiveProject.TaskCollection[i]).OutlineLevel == curTask.OutlineLevel)
+                        if (ActiveProject.TaskCollection[i].OutlineLevel == curTask.OutlineLevel)
                             break;
-                        ((Task)ActiveProject.TaskCollection[i]).OutlineLevel
-                            = ((Task)ActiveProject.TaskCollection[i]).OutlineLevel - (levelDiff - 1);
+                        ActiveProject.TaskCollection[i].OutlineLevel
+                            = ActiveProject.TaskCollection[i].OutlineLevel - (levelDiff - 1);
                     }
                 }
             }
@@ -1415,35 +1415,35 @@ namespace ValviTo.FlexServices
                         {
                             if (j == idx + 1)
                             {
-                                task.Start = ((Task)ActiveProject.TaskCollection[j]).Start;
-                                task.Finish = ((Task)ActiveProject.TaskCollection[j]).Finish;
+                                task.Start = ActiveProject.TaskCollection[j].Start;
+                                task.Finish = ActiveProject.TaskCollection[j].Finish;
                                 task.Duration = 0;
                                 task.ActualDuration = 0;
                                 task.Work = 0;
                                 task.ActualWork = 0;
                             }
-                            if (((Task)ActiveProject.TaskCollection[j]).OutlineNumber.IndexOf(task.OutlineNumber) != 0)
+                            if (ActiveProject.TaskCollection[j].OutlineNumber.IndexOf(task.OutlineNumber) != 0)
                                 break;
 
-                            if (((Task)ActiveProject.TaskCollection[j]).Start < task.Start)
-                                task.Start = ((Task)ActiveProject.TaskCollection[j]).Start;
+                            if (ActiveProject.TaskCollection[j].Start < task.Start)
+                                task.Start = ActiveProject.TaskCollection[j].Start;
 
-                            if (((Task)ActiveProject.TaskCollection[j]).Finish > task.Finish)
-                                task.Finish = ((Task)ActiveProject.TaskCollection[j]).Finish;
+                            if (ActiveProject.TaskCollection[j].Finish > task.Finish)
+                                task.Finish = ActiveProject.TaskCollection[j].Finish;
 
-                            if (((Task)ActiveProject.TaskCollection[j]).ActualStart < task.ActualStart)
-                                task.ActualStart = ((Task)ActiveProject.TaskCollection[j]).ActualStart;
+                            if (ActiveProject.TaskCollection[j].ActualStart < task.ActualStart)
+                                task.ActualStart = ActiveProject.TaskCollection[j].ActualStart;
 
-                            if (((Task)ActiveProject.TaskCollection[j]).ActualFinish > task.ActualFinish)
-                                task.ActualFinish = ((Task)ActiveProject.TaskCollection[j]).ActualFinish;
+                            if (ActiveProject.TaskCollection[j].ActualFinish > task.ActualFinish)
+                                task.ActualFinish = ActiveProject.TaskCollection[j].ActualFinish;
 
-                            if (!((Task)ActiveProject.TaskCollection[j]).IsSummary)
+                            if (!ActiveProject.TaskCollection[j].IsSummary)
                             {
-                                task.Work = task.Work + ((Task)ActiveProject.TaskCollection[j]).Work;
-                                task.ActualWork = task.ActualWork + ((Task)ActiveProject.TaskCollection[j]).ActualWork;
+                                task.Work = task.Work + ActiveProject.TaskCollection[j].Work;
+                                task.ActualWork = task.ActualWork + ActiveProject.TaskCollection[j].ActualWork;
 
-                                if (((Task)ActiveProject.TaskCollection[j]).Work != null
-                                    && ((Task)ActiveProject.TaskCollection[j]).PercentComplete > 0)
+                                if (ActiveProject.TaskCollection[j].Work != null
+                                    && ActiveProject.TaskCollection[j].PercentComplete > 0)
                                 {
                                     actualWork += Convert.ToDecimal(Convert.ToDecimal(ActiveProject.TaskCollection[j].Work)
                                         * (Convert.ToDecimal(ActiveProject.TaskCollection[j].PercentComplete) / 100M));
