@@ -48,7 +48,7 @@ namespace ValviTo.FlexServices
             else
             {
                 GetCopyTassk(ActiveProject.DeletedTasks, taskToCopy, result);
-                foreach (Task task in result.tasks)
+                foreach (Task task in result.tasks ?? new List<Task>())
                 {
                     task.FlexIsDeleted = false;
                     task.FlexIsNew = true;
@@ -245,6 +245,8 @@ namespace ValviTo.FlexServices
         }
         public Project RestoreProject(string hash, int projectId, int pageNumber)
         {
+            if (!_flexService.CheckHash(hash, projectId.ToString()))
+                throw new Exception("Security Exception");
             this.ClearCache();
 
             Project result = GetProject(projectId, pageNumber, null);
@@ -607,8 +609,8 @@ namespace ValviTo.FlexServices
                     }
                 }
                 step = "after flexlastpagecollection, before working on each task.";
-                nextPage.FlexStartDate = nextPage.StartDate.Value.ToString(DateFormat);
-                nextPage.FlexFinishDate = nextPage.FinishDate.Value.ToString(DateFormat);
+                nextPage.FlexStartDate = nextPage.StartDate?.ToString(DateFormat);
+                nextPage.FlexFinishDate = nextPage.FinishDate?.ToString(DateFormat);
 
                 step = "after set finish date";
 
@@ -649,7 +651,7 @@ namespace ValviTo.FlexServices
                     {
                         //Load all details
                         task.AssignmentCollection = _flexService.GetAssignmentsByTaskId(task.TaskId);
-                        task.ResourceIdResourceCollection_From_Assignment = _flexService.GetResourcesGetByProjectIdFromAssignment(task.TaskId);
+                        task.ResourceIdResourceCollection_From_Assignment = _flexService.GetResourcesGetByProjectIdFromAssignment(task.ProjectId);
                         foreach (Assignment assignment in task.AssignmentCollection)
                         {
                             assignment.ResourceIdSource = new TList<Resource>(task.ResourceIdResourceCollection_From_Assignment).Find(a => assignment.ResourceId == a.ResourceId);

@@ -88,6 +88,11 @@ namespace EvlaVio.Tests
             Assert.True(second.TaskCollection[0].FlexFromPreviousPage);
             Assert.False(service.IsMondayWorkingDay);
             Assert.True(service.IsSaturdayWorkingDay);
+
+            Project undated = Plan(2);
+            undated.StartDate = undated.FinishDate = null;
+            Project undatedPage = Page(Open(undated), 0);
+            Assert.Equal(undatedPage.StartDate, undatedPage.FinishDate);
         }
 
         [Fact]
@@ -194,6 +199,7 @@ namespace EvlaVio.Tests
             Assert.Equal(new[] { 1, 2, 4 }, copy.tasks.Select(t => t.TaskId).ToArray());
             Assert.Equal(4, last.tasks.Single().TaskId);
             Assert.True(deleted.tasks.Single().FlexIsNew);
+            Assert.Null(service.CopyProjectTask("", 1, 0, null, new Task { TaskId = 9, FlexIsDeleted = true }).tasks);
         }
 
         [Fact]
